@@ -1,0 +1,25 @@
+namespace BELTEZO.BrivaVia.Properties {
+    
+    
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "2.0.0.0")]
+    internal sealed class Settings : global::System.Configuration.ApplicationSettingsBase {
+        
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+        
+        public static Settings Default {
+            get {
+                return defaultInstance;
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://office-a.evrivan.example/BrivaVia/W3D3PersonForm/PersonForm.asmx")]
+        public string BrivaVia_W3D3PersonForm_PersonForm {
+            get {
+                return ((string)(this["BrivaVia_W3D3PersonForm_PersonForm"]));
+            }
+        }
+    }
+}
