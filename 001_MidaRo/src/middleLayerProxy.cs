@@ -1,0 +1,1 @@
+namespace Selralio.D3net.middleLayerProxy { }
