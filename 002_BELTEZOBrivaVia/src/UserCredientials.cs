@@ -1,9 +1,5 @@
 using System;
 using System.Net;
-using Microsoft.Office.Interop.Outlook;
-using Microsoft.Office.Interop.Excel;
-using Microsoft.Office.Interop.Word;
-using Microsoft.Office.Interop.PowerPoint;
 
 namespace BELTEZO.BrivaVia
 {
