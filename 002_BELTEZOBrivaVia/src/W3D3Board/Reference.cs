@@ -1,4 +1,7 @@
+using System;
 using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
 
 namespace BELTEZO.BrivaVia.W3D3Board
 {
@@ -133,4 +136,1016 @@ namespace BELTEZO.BrivaVia.W3D3Board
 
     [GeneratedCode("System.Web.Services", "2.0.50727.42")]
     public delegate void UpdateTermCompletedEventHandler(object sender, UpdateTermCompletedEventArgs e);
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class DeleteBoardCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal DeleteBoardCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class DeleteBoardMemberCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal DeleteBoardMemberCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class DeleteRepresentativeCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal DeleteRepresentativeCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class DeleteRepresentativeFromBoardCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal DeleteRepresentativeFromBoardCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class DeleteTermCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal DeleteTermCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class FetchAssignmentCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal FetchAssignmentCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public object Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class FetchBoardDetailsCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal FetchBoardDetailsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public object Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class FetchBoardMembersCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal FetchBoardMembersCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public object Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class FetchRepresentativeDetailsCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal FetchRepresentativeDetailsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public object Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class FetchRepresentativeListCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal FetchRepresentativeListCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public object Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class FetchRepresentativesDataCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal FetchRepresentativesDataCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public System.Data.DataSet Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (System.Data.DataSet)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class FetchTermRepresentativesDataCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal FetchTermRepresentativesDataCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public System.Data.DataSet Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (System.Data.DataSet)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class FetchTermsCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal FetchTermsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public object Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class FetchValueListCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal FetchValueListCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public object Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetAssignmentSelectionListCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal GetAssignmentSelectionListCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public string Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (string)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetBoardSelectionListCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal GetBoardSelectionListCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public string Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (string)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetDiaryFromTermCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal GetDiaryFromTermCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetTermFromDateCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal GetTermFromDateCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetTermSelectionListCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal GetTermSelectionListCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public string Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (string)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetUserBoardSelectionListCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal GetUserBoardSelectionListCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public string Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (string)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class InitCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal InitCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class InsertBoardCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal InsertBoardCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class InsertBoardMemberCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal InsertBoardMemberCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class InsertRepresentativeCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal InsertRepresentativeCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class InsertTermCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal InsertTermCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class IsTermValidCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal IsTermValidCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class QueryForAssignmentsCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal QueryForAssignmentsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class QueryForBoardDetailsCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal QueryForBoardDetailsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class QueryForBoardListCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal QueryForBoardListCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class QueryForBoardMemberRoleCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal QueryForBoardMemberRoleCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class QueryForBoardMembersCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal QueryForBoardMembersCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class QueryForMemberDetailsCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal QueryForMemberDetailsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class QueryForPrevAssignmentsCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal QueryForPrevAssignmentsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class QueryForRepresentativeDetailsCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal QueryForRepresentativeDetailsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class QueryForRepresentativeListCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal QueryForRepresentativeListCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class QueryForRepresentativeListExCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal QueryForRepresentativeListExCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class QueryForTermDetailsCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal QueryForTermDetailsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class QueryForTermsCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal QueryForTermsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class SuggestTermDatesCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal SuggestTermDatesCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class TerminateRepresentativeCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal TerminateRepresentativeCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class UpdateBoardCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal UpdateBoardCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class UpdateBoardMemberCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal UpdateBoardMemberCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class UpdateRepresentativeCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal UpdateRepresentativeCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
+
+    [GeneratedCode("System.Web.Services", "2.0.50727.42")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class UpdateTermCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal UpdateTermCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (int)results[0];
+            }
+        }
+    }
 }

@@ -33,7 +33,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         /// exactly. A mismatch makes the server reject the call or leaves the response fields
         /// unread, so every element of the reply comes back as its default.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://meeting.example/secure/Init", RequestNamespace="http://meeting.example/secure", ResponseNamespace="http://meeting.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/Init", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Init(string userid, string password, string systemid) {
             // Invoke finds this method's SOAP metadata by the name passed here. Renaming the C#
             // method without renaming this string, or the other way round, breaks the call.
@@ -114,7 +114,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         /// to read. Whether the rows and their numbering come from an earlier query on the same
         /// session is decided by the service.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://meeting.example/secure/FetchValue", RequestNamespace="http://meeting.example/secure", ResponseNamespace="http://meeting.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/FetchValue", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public object FetchValue(string colname, int index) {
             object[] results = this.Invoke("FetchValue", new object[] {
                         colname,
@@ -170,7 +170,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         /// cols names the columns to return, while startIndex and count page through the rows. How
         /// the service handles an empty cols array or a count of zero is decided on the server.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://meeting.example/secure/FetchValueDataSet", RequestNamespace="http://meeting.example/secure", ResponseNamespace="http://meeting.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/FetchValueDataSet", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet FetchValueDataSet(string[] cols, int startIndex, int count) {
             object[] results = this.Invoke("FetchValueDataSet", new object[] {
                         cols,
@@ -225,7 +225,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         /// Looks up values for one case, identified by caseref. The integer returned is produced by
         /// the service.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://meeting.example/secure/QueryForValue", RequestNamespace="http://meeting.example/secure", ResponseNamespace="http://meeting.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/QueryForValue", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int QueryForValue(int caseref) {
             object[] results = this.Invoke("QueryForValue", new object[] {
                         caseref});
@@ -269,7 +269,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         /// room, date and time go over the wire as plain strings, so their format is checked only
         /// by the service, never here.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://meeting.example/secure/InsertMeeting", RequestNamespace="http://meeting.example/secure", ResponseNamespace="http://meeting.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/InsertMeeting", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int InsertMeeting(int diaryref, int caseref, int boardref, string room, string date, string time) {
             // The argument order must stay diaryref, caseref, boardref, room, date, time. It
             // follows the parameter list above, and serialization relies on that order.
@@ -335,7 +335,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         /// Sets the room of an existing meeting, identified by diaryref and caseref. The room text
         /// is sent unchanged.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://meeting.example/secure/SetRoom", RequestNamespace="http://meeting.example/secure", ResponseNamespace="http://meeting.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/SetRoom", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int SetRoom(int diaryref, int caseref, string room) {
             object[] results = this.Invoke("SetRoom", new object[] {
                         diaryref,
@@ -384,7 +384,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         /// The date is sent as a string. Any parsing or culture rules apply only on the server, so
         /// the caller must supply the format the service expects.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://meeting.example/secure/SetDate", RequestNamespace="http://meeting.example/secure", ResponseNamespace="http://meeting.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/SetDate", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int SetDate(int diaryref, int caseref, string date) {
             object[] results = this.Invoke("SetDate", new object[] {
                         diaryref,
@@ -433,7 +433,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         /// Sets the date the agenda opens. Any ordering between this date, the close date and the
         /// meeting date is not enforced by this client.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://meeting.example/secure/SetAgendaOpenDate", RequestNamespace="http://meeting.example/secure", ResponseNamespace="http://meeting.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/SetAgendaOpenDate", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int SetAgendaOpenDate(int diaryref, int caseref, string date) {
             object[] results = this.Invoke("SetAgendaOpenDate", new object[] {
                         diaryref,
@@ -482,7 +482,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         /// Sets the date the agenda closes. As with the open date, the string is passed through
         /// without any check.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://meeting.example/secure/SetAgendaCloseDate", RequestNamespace="http://meeting.example/secure", ResponseNamespace="http://meeting.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/SetAgendaCloseDate", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int SetAgendaCloseDate(int diaryref, int caseref, string date) {
             object[] results = this.Invoke("SetAgendaCloseDate", new object[] {
                         diaryref,
@@ -531,7 +531,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         /// Sets the meeting time as a free-form string. It is kept separate from SetDate, so a date
         /// change and a time change are two round trips, and either one can fail on its own.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://meeting.example/secure/SetTime", RequestNamespace="http://meeting.example/secure", ResponseNamespace="http://meeting.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/SetTime", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int SetTime(int diaryref, int caseref, string time) {
             object[] results = this.Invoke("SetTime", new object[] {
                         diaryref,

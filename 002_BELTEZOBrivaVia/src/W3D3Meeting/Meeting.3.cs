@@ -14,7 +14,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting
         /// all match the service's binding. If any of them changes, the server cannot dispatch the
         /// request or the reply is not deserialized.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://casework.example/secure/SetBoard", RequestNamespace="http://casework.example/secure", ResponseNamespace="http://casework.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/SetBoard", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int SetBoard(int diaryref, int caseref, int boardref) {
             // The array must list the arguments in the order of the service method's parameters.
             // Reordering it swaps values between same-typed parameters such as diaryref and
@@ -73,13 +73,13 @@ namespace BELTEZO.BrivaVia.W3D3Meeting
         /// error, the cancel flag and the caller's userState.
         /// </summary>
         private void OnSetBoardOperationCompleted(object arg) {
-            // When hk is null, the completion is dropped and the outcome of the call is never
+            // When SetBoardCompleted is null, the completion is dropped and the outcome of the call is never
             // seen.
-            if ((this.hk != null)) {
+            if ((this.SetBoardCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw results are wrapped in typed event args. Any error or cancellation stays
                 // on the args rather than being thrown here.
-                this.hk(this, new SetBoardCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetBoardCompleted(this, new SetBoardCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -88,7 +88,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting
         /// UpdateParagraph sends it as meetingref. Each name must match the parameter name in the
         /// service's own operation.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://casework.example/secure/InsertParagraph", RequestNamespace="http://casework.example/secure", ResponseNamespace="http://casework.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/InsertParagraph", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int InsertParagraph(int diaryref, int meetingcaseref, string caseno, int docno, int paragraph, string subject, string presenter, int formref) {
             // There are eight positional values, and their order must follow the service
             // signature: diaryref, meetingcaseref, caseno, docno, paragraph, subject, presenter,
@@ -150,10 +150,10 @@ namespace BELTEZO.BrivaVia.W3D3Meeting
         }
         
         private void OnInsertParagraphOperationCompleted(object arg) {
-            // When hl is null, the completion is dropped.
-            if ((this.hl != null)) {
+            // When InsertParagraphCompleted is null, the completion is dropped.
+            if ((this.InsertParagraphCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hl(this, new InsertParagraphCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertParagraphCompleted(this, new InsertParagraphCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -161,7 +161,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting
         /// UpdateParagraph takes paragraphref ahead of the meeting reference. This is one position
         /// more than InsertParagraph, so the two argument lists cannot be copied between the calls.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://casework.example/secure/UpdateParagraph", RequestNamespace="http://casework.example/secure", ResponseNamespace="http://casework.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/UpdateParagraph", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int UpdateParagraph(int diaryref, int paragraphref, int meetingref, string caseno, int docno, int paragraph, string subject, string presenter, int formref) {
             // The nine values must keep this exact order, with paragraphref second and meetingref
             // third.
@@ -221,10 +221,10 @@ namespace BELTEZO.BrivaVia.W3D3Meeting
         }
         
         private void OnUpdateParagraphOperationCompleted(object arg) {
-            // When hm is null, the completion is dropped.
-            if ((this.hm != null)) {
+            // When UpdateParagraphCompleted is null, the completion is dropped.
+            if ((this.UpdateParagraphCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hm(this, new UpdateParagraphCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateParagraphCompleted(this, new UpdateParagraphCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -232,7 +232,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting
         /// The reply is typed as object, so the caller must cast it to the type the named column
         /// holds.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://casework.example/secure/FetchParagraphDetails", RequestNamespace="http://casework.example/secure", ResponseNamespace="http://casework.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/FetchParagraphDetails", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public object FetchParagraphDetails(int diaryref, string colname) {
             // colname is sent as given, and the server decides which column value comes back.
             object[] results = this.Invoke("FetchParagraphDetails", new object[] {
@@ -272,10 +272,10 @@ namespace BELTEZO.BrivaVia.W3D3Meeting
         }
         
         private void OnFetchParagraphDetailsOperationCompleted(object arg) {
-            // When hn is null, the completion is dropped.
-            if ((this.hn != null)) {
+            // When FetchParagraphDetailsCompleted is null, the completion is dropped.
+            if ((this.FetchParagraphDetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hn(this, new FetchParagraphDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FetchParagraphDetailsCompleted(this, new FetchParagraphDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -283,7 +283,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting
         /// This call returns an integer and no row data. Details are read afterwards with
         /// FetchParagraphDetails, which takes the same diaryref.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://casework.example/secure/QueryForParagraphDetails", RequestNamespace="http://casework.example/secure", ResponseNamespace="http://casework.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/QueryForParagraphDetails", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int QueryForParagraphDetails(int diaryref, int paragraphref) {
             object[] results = this.Invoke("QueryForParagraphDetails", new object[] {
                         diaryref,
@@ -318,10 +318,10 @@ namespace BELTEZO.BrivaVia.W3D3Meeting
         }
         
         private void OnQueryForParagraphDetailsOperationCompleted(object arg) {
-            // When ho is null, the completion is dropped.
-            if ((this.ho != null)) {
+            // When QueryForParagraphDetailsCompleted is null, the completion is dropped.
+            if ((this.QueryForParagraphDetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ho(this, new QueryForParagraphDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryForParagraphDetailsCompleted(this, new QueryForParagraphDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -329,7 +329,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting
         /// This returns an integer for the list, and the rows are then read with FetchParagraphList
         /// or FetchParagraphListDataSet under the same diaryref.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://casework.example/secure/QueryForParagraphList", RequestNamespace="http://casework.example/secure", ResponseNamespace="http://casework.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/QueryForParagraphList", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int QueryForParagraphList(int diaryref, int meetingref) {
             object[] results = this.Invoke("QueryForParagraphList", new object[] {
                         diaryref,
@@ -364,10 +364,10 @@ namespace BELTEZO.BrivaVia.W3D3Meeting
         }
         
         private void OnQueryForParagraphListOperationCompleted(object arg) {
-            // When hp is null, the completion is dropped.
-            if ((this.hp != null)) {
+            // When QueryForParagraphListCompleted is null, the completion is dropped.
+            if ((this.QueryForParagraphListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hp(this, new QueryForParagraphListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryForParagraphListCompleted(this, new QueryForParagraphListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -375,7 +375,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting
         /// index picks a row and colname picks a column. Reading a three-column list of ten rows
         /// takes thirty separate round trips, one per cell.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://casework.example/secure/FetchParagraphList", RequestNamespace="http://casework.example/secure", ResponseNamespace="http://casework.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/FetchParagraphList", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public object FetchParagraphList(int diaryref, int index, string colname) {
             // Order matters here: diaryref, then index, then colname.
             object[] results = this.Invoke("FetchParagraphList", new object[] {
@@ -414,10 +414,10 @@ namespace BELTEZO.BrivaVia.W3D3Meeting
         }
         
         private void OnFetchParagraphListOperationCompleted(object arg) {
-            // When hq is null, the completion is dropped.
-            if ((this.hq != null)) {
+            // When FetchParagraphListCompleted is null, the completion is dropped.
+            if ((this.FetchParagraphListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hq(this, new FetchParagraphListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FetchParagraphListCompleted(this, new FetchParagraphListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -426,7 +426,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting
         /// example, startIndex 20 and count 10 with two columns request the rows at positions 20 to
         /// 29 for both columns.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://casework.example/secure/FetchParagraphListDataSet", RequestNamespace="http://casework.example/secure", ResponseNamespace="http://casework.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/FetchParagraphListDataSet", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet FetchParagraphListDataSet(int diaryref, string[] cols, int startIndex, int count) {
             // cols is sent as a string array in the message, and a null array is serialized as
             // absent or nil.
@@ -472,14 +472,14 @@ namespace BELTEZO.BrivaVia.W3D3Meeting
         }
         
         private void OnFetchParagraphListDataSetOperationCompleted(object arg) {
-            // When hr is null, the completion is dropped.
-            if ((this.hr != null)) {
+            // When FetchParagraphListDataSetCompleted is null, the completion is dropped.
+            if ((this.FetchParagraphListDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hr(this, new FetchParagraphListDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FetchParagraphListDataSetCompleted(this, new FetchParagraphListDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://casework.example/secure/DeleteParagraph", RequestNamespace="http://casework.example/secure", ResponseNamespace="http://casework.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/DeleteParagraph", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int DeleteParagraph(int diaryref, int paragraphref) {
             // The row is identified by diaryref and paragraphref, in that order.
             object[] results = this.Invoke("DeleteParagraph", new object[] {
@@ -515,10 +515,10 @@ namespace BELTEZO.BrivaVia.W3D3Meeting
         }
         
         private void OnDeleteParagraphOperationCompleted(object arg) {
-            // When hs is null, the completion is dropped.
-            if ((this.hs != null)) {
+            // When DeleteParagraphCompleted is null, the completion is dropped.
+            if ((this.DeleteParagraphCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hs(this, new DeleteParagraphCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteParagraphCompleted(this, new DeleteParagraphCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -526,7 +526,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting
         /// The number is computed by the service at the moment of the call. Two callers asking
         /// before either inserts can receive the same value.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://casework.example/secure/GetNextParagraphNumber", RequestNamespace="http://casework.example/secure", ResponseNamespace="http://casework.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/GetNextParagraphNumber", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int GetNextParagraphNumber(int meetingref) {
             object[] results = this.Invoke("GetNextParagraphNumber", new object[] {
                         meetingref});
@@ -558,10 +558,10 @@ namespace BELTEZO.BrivaVia.W3D3Meeting
         }
         
         private void OnGetNextParagraphNumberOperationCompleted(object arg) {
-            // When ht is null, the completion is dropped.
-            if ((this.ht != null)) {
+            // When GetNextParagraphNumberCompleted is null, the completion is dropped.
+            if ((this.GetNextParagraphNumberCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ht(this, new GetNextParagraphNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetNextParagraphNumberCompleted(this, new GetNextParagraphNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -569,7 +569,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting
         /// This is the only conversion here that returns a string, and a null reply passes through
         /// as null.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://casework.example/secure/Caseref2DNO", RequestNamespace="http://casework.example/secure", ResponseNamespace="http://casework.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/Caseref2DNO", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string Caseref2DNO(int caseref) {
             object[] results = this.Invoke("Caseref2DNO", new object[] {
                         caseref});
@@ -601,17 +601,17 @@ namespace BELTEZO.BrivaVia.W3D3Meeting
         }
         
         private void OnCaseref2DNOOperationCompleted(object arg) {
-            // When hu is null, the completion is dropped.
-            if ((this.hu != null)) {
+            // When Caseref2DNOCompleted is null, the completion is dropped.
+            if ((this.Caseref2DNOCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hu(this, new Caseref2DNOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Caseref2DNOCompleted(this, new Caseref2DNOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <summary>
         /// The returned diaryref is the value the other calls take as their first argument.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://casework.example/secure/DiaryFromCaseref", RequestNamespace="http://casework.example/secure", ResponseNamespace="http://casework.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/DiaryFromCaseref", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int DiaryFromCaseref(int caseref) {
             object[] results = this.Invoke("DiaryFromCaseref", new object[] {
                         caseref});
@@ -643,14 +643,14 @@ namespace BELTEZO.BrivaVia.W3D3Meeting
         }
         
         private void OnDiaryFromCaserefOperationCompleted(object arg) {
-            // When hv is null, the completion is dropped.
-            if ((this.hv != null)) {
+            // When DiaryFromCaserefCompleted is null, the completion is dropped.
+            if ((this.DiaryFromCaserefCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hv(this, new DiaryFromCaserefCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DiaryFromCaserefCompleted(this, new DiaryFromCaserefCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://casework.example/secure/DocRef2DocNumber", RequestNamespace="http://casework.example/secure", ResponseNamespace="http://casework.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/DocRef2DocNumber", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int DocRef2DocNumber(int docref) {
             object[] results = this.Invoke("DocRef2DocNumber", new object[] {
                         docref});
@@ -682,14 +682,14 @@ namespace BELTEZO.BrivaVia.W3D3Meeting
         }
         
         private void OnDocRef2DocNumberOperationCompleted(object arg) {
-            // When hw is null, the completion is dropped.
-            if ((this.hw != null)) {
+            // When DocRef2DocNumberCompleted is null, the completion is dropped.
+            if ((this.DocRef2DocNumberCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hw(this, new DocRef2DocNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DocRef2DocNumberCompleted(this, new DocRef2DocNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://casework.example/secure/InstantiateParagraphForm", RequestNamespace="http://casework.example/secure", ResponseNamespace="http://casework.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/InstantiateParagraphForm", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int InstantiateParagraphForm(int diaryref, int formref) {
             // The order is diaryref, then formref, and the formref is the same kind of value that
             // InsertParagraph and UpdateParagraph send last.

@@ -31,20 +31,20 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
 
         /// <summary>
         /// Runs on the context captured by InvokeAsync, normally the thread that started the call,
-        /// so a handler can touch the add-in's UI directly. If no handler is attached to hx the
+        /// so a handler can touch the add-in's UI directly. If no handler is attached to InstantiateParagraphFormCompleted the
         /// result is dropped with no error.
         /// </summary>
         private void OnInstantiateParagraphFormOperationCompleted(object arg) {
-            // Reads hx once for the test and again for the call. A handler removed from another
+            // Reads InstantiateParagraphFormCompleted once for the test and again for the call. A handler removed from another
             // thread between the two reads could leave the field null when it is called.
-            if ((this.hx != null)) {
+            if ((this.InstantiateParagraphFormCompleted != null)) {
                 // The framework always passes an InvokeCompletedEventArgs here, so the cast does
                 // not need a type check.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on as they are. When Error is
                 // set, Results should not be read by the handler, since the call produced no
                 // reply.
-                this.hx(this, new InstantiateParagraphFormCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InstantiateParagraphFormCompleted(this, new InstantiateParagraphFormCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -53,7 +53,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         /// with Wrapped style means the parameters go out as child elements named after them, so
         /// renaming a parameter here changes the message on the wire.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.se/secure/QueryForMeetings", RequestNamespace="http://w3d3.se/secure", ResponseNamespace="http://w3d3.se/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/QueryForMeetings", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int QueryForMeetings(int diaryref, int boardref, string qry, string orderby) {
             // Blocking form: it holds the calling thread until the reply arrives or the call
             // fails. A SOAP fault or transport error surfaces as an exception from Invoke, not as
@@ -100,7 +100,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
 
         /// <summary>
         /// Follows the pattern described for InstantiateParagraphFormAsync, and its results arrive
-        /// through the hy handler. qry and orderby are sent as given, and a null string goes out as
+        /// through the QueryForMeetingsCompleted handler. qry and orderby are sent as given, and a null string goes out as
         /// an absent or nil element.
         /// </summary>
         public void QueryForMeetingsAsync(int diaryref, int boardref, string qry, string orderby, object userState) {
@@ -115,12 +115,12 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         }
 
         /// <summary>
-        /// If no handler is attached to hy the reply is discarded, including any error it carries.
+        /// If no handler is attached to QueryForMeetingsCompleted the reply is discarded, including any error it carries.
         /// </summary>
         private void OnQueryForMeetingsOperationCompleted(object arg) {
-            if ((this.hy != null)) {
+            if ((this.QueryForMeetingsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hy(this, new QueryForMeetingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryForMeetingsCompleted(this, new QueryForMeetingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -129,7 +129,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         /// reprref, name, description, onduty and present. The service matches them by element
         /// name, so the names and types must stay as they are.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.se/secure/InsertAttendant", RequestNamespace="http://w3d3.se/secure", ResponseNamespace="http://w3d3.se/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/InsertAttendant", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int InsertAttendant(int diaryref, int meetingref, int termref, int reprref, string name, string description, int onduty, int present) {
             // onduty and present are plain ints on the wire, and this client places no range on
             // them. Their meaning is up to the service.
@@ -179,7 +179,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         }
 
         /// <summary>
-        /// The event form of InsertAttendant. Its reply is delivered through the hz handler.
+        /// The event form of InsertAttendant. Its reply is delivered through the InsertAttendantCompleted handler.
         /// </summary>
         public void InsertAttendantAsync(int diaryref, int meetingref, int termref, int reprref, string name, string description, int onduty, int present, object userState) {
             if ((this.InsertAttendantOperationCompleted == null)) {
@@ -197,19 +197,19 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         }
 
         /// <summary>
-        /// The result is raised through hz, and nothing happens if no handler is attached.
+        /// The result is raised through InsertAttendantCompleted, and nothing happens if no handler is attached.
         /// </summary>
         private void OnInsertAttendantOperationCompleted(object arg) {
-            if ((this.hz != null)) {
+            if ((this.InsertAttendantCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hz(this, new InsertAttendantCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertAttendantCompleted(this, new InsertAttendantCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
         /// <summary>
         /// Sends only the two keys. The int reply is passed back unread.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.se/secure/DeleteAttendant", RequestNamespace="http://w3d3.se/secure", ResponseNamespace="http://w3d3.se/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/DeleteAttendant", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int DeleteAttendant(int diaryref, int attendantref) {
             // Nothing is checked on the client before sending, so a zero or unknown attendantref
             // reaches the service as it is.
@@ -244,7 +244,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         }
 
         /// <summary>
-        /// The event form of DeleteAttendant. Its reply is delivered through the ia handler.
+        /// The event form of DeleteAttendant. Its reply is delivered through the DeleteAttendantCompleted handler.
         /// </summary>
         public void DeleteAttendantAsync(int diaryref, int attendantref, object userState) {
             if ((this.DeleteAttendantOperationCompleted == null)) {
@@ -256,12 +256,12 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         }
 
         /// <summary>
-        /// The result is raised through ia, and nothing happens if no handler is attached.
+        /// The result is raised through DeleteAttendantCompleted, and nothing happens if no handler is attached.
         /// </summary>
         private void OnDeleteAttendantOperationCompleted(object arg) {
-            if ((this.ia != null)) {
+            if ((this.DeleteAttendantCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ia(this, new DeleteAttendantCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteAttendantCompleted(this, new DeleteAttendantCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -269,7 +269,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         /// Only name and description are sent. The duty and presence flags are changed through
         /// SetOnDuty and SetPresent instead.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.se/secure/UpdateAttendant", RequestNamespace="http://w3d3.se/secure", ResponseNamespace="http://w3d3.se/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/UpdateAttendant", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int UpdateAttendant(int diaryref, int attendantref, string name, string description) {
             // Passing a null name or description sends it as a missing or nil element. What the
             // service does with that is not decided here.
@@ -308,7 +308,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         }
 
         /// <summary>
-        /// The event form of UpdateAttendant. Its reply is delivered through the ib handler.
+        /// The event form of UpdateAttendant. Its reply is delivered through the UpdateAttendantCompleted handler.
         /// </summary>
         public void UpdateAttendantAsync(int diaryref, int attendantref, string name, string description, object userState) {
             if ((this.UpdateAttendantOperationCompleted == null)) {
@@ -322,12 +322,12 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         }
 
         /// <summary>
-        /// The result is raised through ib, and nothing happens if no handler is attached.
+        /// The result is raised through UpdateAttendantCompleted, and nothing happens if no handler is attached.
         /// </summary>
         private void OnUpdateAttendantOperationCompleted(object arg) {
-            if ((this.ib != null)) {
+            if ((this.UpdateAttendantCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ib(this, new UpdateAttendantCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateAttendantCompleted(this, new UpdateAttendantCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -335,7 +335,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         /// Returns an int rather than the rows themselves. The rows are then read one value at a
         /// time through FetchAttendant, which takes an index and a column name.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.se/secure/QueryForAttendants", RequestNamespace="http://w3d3.se/secure", ResponseNamespace="http://w3d3.se/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/QueryForAttendants", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int QueryForAttendants(int diaryref, int meetingref) {
             // The request holds diaryref and meetingref, in that order.
             object[] results = this.Invoke("QueryForAttendants", new object[] {
@@ -369,7 +369,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         }
 
         /// <summary>
-        /// The event form of QueryForAttendants. Its reply is delivered through the ic handler.
+        /// The event form of QueryForAttendants. Its reply is delivered through the QueryForAttendantsCompleted handler.
         /// </summary>
         public void QueryForAttendantsAsync(int diaryref, int meetingref, object userState) {
             if ((this.QueryForAttendantsOperationCompleted == null)) {
@@ -381,12 +381,12 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         }
 
         /// <summary>
-        /// The result is raised through ic, and nothing happens if no handler is attached.
+        /// The result is raised through QueryForAttendantsCompleted, and nothing happens if no handler is attached.
         /// </summary>
         private void OnQueryForAttendantsOperationCompleted(object arg) {
-            if ((this.ic != null)) {
+            if ((this.QueryForAttendantsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ic(this, new QueryForAttendantsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryForAttendantsCompleted(this, new QueryForAttendantsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -394,7 +394,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         /// Takes an attendant key instead of a meeting key, and like the other queries it returns
         /// an int.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.se/secure/QueryForAttendantDetails", RequestNamespace="http://w3d3.se/secure", ResponseNamespace="http://w3d3.se/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/QueryForAttendantDetails", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int QueryForAttendantDetails(int diaryref, int attendantref) {
             // The request holds diaryref and attendantref, in that order.
             object[] results = this.Invoke("QueryForAttendantDetails", new object[] {
@@ -428,8 +428,8 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         }
 
         /// <summary>
-        /// The event form of QueryForAttendantDetails. Its reply is delivered through the ie
-        /// handler, whose name skips id.
+        /// The event form of QueryForAttendantDetails. Its reply is delivered through the
+        /// QueryForAttendantDetailsCompleted handler.
         /// </summary>
         public void QueryForAttendantDetailsAsync(int diaryref, int attendantref, object userState) {
             if ((this.QueryForAttendantDetailsOperationCompleted == null)) {
@@ -441,12 +441,12 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         }
 
         /// <summary>
-        /// The result is raised through ie, and nothing happens if no handler is attached.
+        /// The result is raised through QueryForAttendantDetailsCompleted, and nothing happens if no handler is attached.
         /// </summary>
         private void OnQueryForAttendantDetailsOperationCompleted(object arg) {
-            if ((this.ie != null)) {
+            if ((this.QueryForAttendantDetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ie(this, new QueryForAttendantDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryForAttendantDetailsCompleted(this, new QueryForAttendantDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -454,7 +454,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         /// The reply is typed as object because the column named by colname can hold values of
         /// different kinds. Callers must cast it to the type they expect.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.se/secure/FetchAttendant", RequestNamespace="http://w3d3.se/secure", ResponseNamespace="http://w3d3.se/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/FetchAttendant", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public object FetchAttendant(int diaryref, int index, string colname) {
             // The index and colname are passed through without any bounds or name check on the
             // client.
@@ -493,8 +493,8 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         }
 
         /// <summary>
-        /// The event form of FetchAttendant. Its reply is delivered through the ig handler, whose
-        /// name skips if.
+        /// The event form of FetchAttendant. Its reply is delivered through the
+        /// FetchAttendantCompleted handler.
         /// </summary>
         public void FetchAttendantAsync(int diaryref, int index, string colname, object userState) {
             if ((this.FetchAttendantOperationCompleted == null)) {
@@ -507,12 +507,12 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         }
 
         /// <summary>
-        /// The result is raised through ig, and nothing happens if no handler is attached.
+        /// The result is raised through FetchAttendantCompleted, and nothing happens if no handler is attached.
         /// </summary>
         private void OnFetchAttendantOperationCompleted(object arg) {
-            if ((this.ig != null)) {
+            if ((this.FetchAttendantCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ig(this, new FetchAttendantCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FetchAttendantCompleted(this, new FetchAttendantCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -520,7 +520,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         /// The request shape is the same as QueryForAttendants, but it goes to a separate service
         /// operation.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.se/secure/QueryForOtherAttendants", RequestNamespace="http://w3d3.se/secure", ResponseNamespace="http://w3d3.se/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/QueryForOtherAttendants", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int QueryForOtherAttendants(int diaryref, int meetingref) {
             // The request holds diaryref and meetingref, in that order.
             object[] results = this.Invoke("QueryForOtherAttendants", new object[] {
@@ -554,7 +554,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         }
 
         /// <summary>
-        /// The event form of QueryForOtherAttendants. Its reply is delivered through the ih
+        /// The event form of QueryForOtherAttendants. Its reply is delivered through the QueryForOtherAttendantsCompleted
         /// handler.
         /// </summary>
         public void QueryForOtherAttendantsAsync(int diaryref, int meetingref, object userState) {
@@ -567,12 +567,12 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         }
 
         /// <summary>
-        /// The result is raised through ih, and nothing happens if no handler is attached.
+        /// The result is raised through QueryForOtherAttendantsCompleted, and nothing happens if no handler is attached.
         /// </summary>
         private void OnQueryForOtherAttendantsOperationCompleted(object arg) {
-            if ((this.ih != null)) {
+            if ((this.QueryForOtherAttendantsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ih(this, new QueryForOtherAttendantsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryForOtherAttendantsCompleted(this, new QueryForOtherAttendantsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -580,7 +580,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         /// Adds boardref as a third key after meetingref. The order must stay as the service
         /// declares it.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.se/secure/QueryForBoardAttendants", RequestNamespace="http://w3d3.se/secure", ResponseNamespace="http://w3d3.se/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/QueryForBoardAttendants", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int QueryForBoardAttendants(int diaryref, int meetingref, int boardref) {
             // The request holds diaryref, meetingref and boardref, in that order.
             object[] results = this.Invoke("QueryForBoardAttendants", new object[] {
@@ -616,7 +616,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         }
 
         /// <summary>
-        /// The event form of QueryForBoardAttendants. Its reply is delivered through the ii
+        /// The event form of QueryForBoardAttendants. Its reply is delivered through the QueryForBoardAttendantsCompleted
         /// handler.
         /// </summary>
         public void QueryForBoardAttendantsAsync(int diaryref, int meetingref, int boardref, object userState) {
@@ -630,19 +630,19 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         }
 
         /// <summary>
-        /// The result is raised through ii, and nothing happens if no handler is attached.
+        /// The result is raised through QueryForBoardAttendantsCompleted, and nothing happens if no handler is attached.
         /// </summary>
         private void OnQueryForBoardAttendantsOperationCompleted(object arg) {
-            if ((this.ii != null)) {
+            if ((this.QueryForBoardAttendantsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ii(this, new QueryForBoardAttendantsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryForBoardAttendantsCompleted(this, new QueryForBoardAttendantsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
         /// <summary>
         /// Takes the same three keys as QueryForBoardAttendants but calls a separate operation.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.se/secure/QueryForSubAttendants", RequestNamespace="http://w3d3.se/secure", ResponseNamespace="http://w3d3.se/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/QueryForSubAttendants", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int QueryForSubAttendants(int diaryref, int meetingref, int boardref) {
             // The request holds diaryref, meetingref and boardref, in that order.
             object[] results = this.Invoke("QueryForSubAttendants", new object[] {
@@ -678,7 +678,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         }
 
         /// <summary>
-        /// The event form of QueryForSubAttendants. Its reply is delivered through the ij handler.
+        /// The event form of QueryForSubAttendants. Its reply is delivered through the QueryForSubAttendantsCompleted handler.
         /// </summary>
         public void QueryForSubAttendantsAsync(int diaryref, int meetingref, int boardref, object userState) {
             if ((this.QueryForSubAttendantsOperationCompleted == null)) {
@@ -691,12 +691,12 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         }
 
         /// <summary>
-        /// The result is raised through ij, and nothing happens if no handler is attached.
+        /// The result is raised through QueryForSubAttendantsCompleted, and nothing happens if no handler is attached.
         /// </summary>
         private void OnQueryForSubAttendantsOperationCompleted(object arg) {
-            if ((this.ij != null)) {
+            if ((this.QueryForSubAttendantsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ij(this, new QueryForSubAttendantsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryForSubAttendantsCompleted(this, new QueryForSubAttendantsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -704,7 +704,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         /// Identifies the attendant by meeting, term and representative keys rather than by an
         /// attendant key. The present value is sent as an int with no range check.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.se/secure/SetPresent", RequestNamespace="http://w3d3.se/secure", ResponseNamespace="http://w3d3.se/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/SetPresent", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int SetPresent(int diaryref, int meetingref, int termref, int reprref, int present) {
             // The request holds diaryref, meetingref, termref, reprref and present, in that order.
             object[] results = this.Invoke("SetPresent", new object[] {
@@ -744,7 +744,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         }
 
         /// <summary>
-        /// The event form of SetPresent. Its reply is delivered through the ik handler.
+        /// The event form of SetPresent. Its reply is delivered through the SetPresentCompleted handler.
         /// </summary>
         public void SetPresentAsync(int diaryref, int meetingref, int termref, int reprref, int present, object userState) {
             if ((this.SetPresentOperationCompleted == null)) {
@@ -759,12 +759,12 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         }
 
         /// <summary>
-        /// The result is raised through ik, and nothing happens if no handler is attached.
+        /// The result is raised through SetPresentCompleted, and nothing happens if no handler is attached.
         /// </summary>
         private void OnSetPresentOperationCompleted(object arg) {
-            if ((this.ik != null)) {
+            if ((this.SetPresentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ik(this, new SetPresentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetPresentCompleted(this, new SetPresentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -773,7 +773,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         /// operation too. Renaming it to match the operation would change the request element the
         /// service reads.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.se/secure/SetOnDuty", RequestNamespace="http://w3d3.se/secure", ResponseNamespace="http://w3d3.se/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/SetOnDuty", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int SetOnDuty(int diaryref, int meetingref, int termref, int reprref, int present) {
             // The request holds diaryref, meetingref, termref, reprref and present, in that order.
             object[] results = this.Invoke("SetOnDuty", new object[] {
@@ -813,7 +813,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         }
 
         /// <summary>
-        /// The event form of SetOnDuty. Its reply is delivered through the il handler.
+        /// The event form of SetOnDuty. Its reply is delivered through the SetOnDutyCompleted handler.
         /// </summary>
         public void SetOnDutyAsync(int diaryref, int meetingref, int termref, int reprref, int present, object userState) {
             if ((this.SetOnDutyOperationCompleted == null)) {
@@ -828,19 +828,19 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         }
 
         /// <summary>
-        /// The result is raised through il, and nothing happens if no handler is attached.
+        /// The result is raised through SetOnDutyCompleted, and nothing happens if no handler is attached.
         /// </summary>
         private void OnSetOnDutyOperationCompleted(object arg) {
-            if ((this.il != null)) {
+            if ((this.SetOnDutyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.il(this, new SetOnDutyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetOnDutyCompleted(this, new SetOnDutyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
         /// <summary>
         /// The only call here that takes no diaryref. Only the meeting key is sent.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.se/secure/GetMeetingStep", RequestNamespace="http://w3d3.se/secure", ResponseNamespace="http://w3d3.se/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://w3d3.example/secure/GetMeetingStep", RequestNamespace="http://w3d3.example/secure", ResponseNamespace="http://w3d3.example/secure", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int GetMeetingStep(int meetingref) {
             // The request holds the single element meetingref.
             object[] results = this.Invoke("GetMeetingStep", new object[] {
@@ -872,7 +872,7 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         }
 
         /// <summary>
-        /// The event form of GetMeetingStep. Its reply is delivered through the im handler.
+        /// The event form of GetMeetingStep. Its reply is delivered through the GetMeetingStepCompleted handler.
         /// </summary>
         public void GetMeetingStepAsync(int meetingref, object userState) {
             if ((this.GetMeetingStepOperationCompleted == null)) {
@@ -883,12 +883,12 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
         }
 
         /// <summary>
-        /// The result is raised through im, and nothing happens if no handler is attached.
+        /// The result is raised through GetMeetingStepCompleted, and nothing happens if no handler is attached.
         /// </summary>
         private void OnGetMeetingStepOperationCompleted(object arg) {
-            if ((this.im != null)) {
+            if ((this.GetMeetingStepCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.im(this, new GetMeetingStepCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMeetingStepCompleted(this, new GetMeetingStepCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

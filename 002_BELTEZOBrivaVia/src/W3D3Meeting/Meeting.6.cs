@@ -712,5 +712,41 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
             // told apart from other pending decision calls.
             this.SetDecisionOnCaseAsync(diaryref, paragraphref, docref, null);
         }
+        
+        /// <remarks/>
+        public void SetDecisionOnCaseAsync(int diaryref, int paragraphref, int docref, object userState) {
+            if ((this.SetDecisionOnCaseOperationCompleted == null)) {
+                this.SetDecisionOnCaseOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSetDecisionOnCaseOperationCompleted);
+            }
+            this.InvokeAsync("SetDecisionOnCase", new object[] {
+                        diaryref,
+                        paragraphref,
+                        docref}, this.SetDecisionOnCaseOperationCompleted, userState);
+        }
+        
+        private void OnSetDecisionOnCaseOperationCompleted(object arg) {
+            if ((this.SetDecisionOnCaseCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SetDecisionOnCaseCompleted(this, new SetDecisionOnCaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }

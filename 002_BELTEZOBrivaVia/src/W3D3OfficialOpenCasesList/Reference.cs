@@ -367,4 +367,20 @@ namespace BELTEZO.BrivaVia.W3D3OfficialOpenCasesList {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]
+    public delegate void InitCompletedEventHandler(object sender, InitCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]
+    public delegate void QueryForOpenCasesCompletedEventHandler(object sender, QueryForOpenCasesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]
+    public delegate void FetchOpenCasesListCompletedEventHandler(object sender, FetchOpenCasesListCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]
+    public delegate void FetchOpenCasesDataSetCompletedEventHandler(object sender, FetchOpenCasesDataSetCompletedEventArgs e);
 }

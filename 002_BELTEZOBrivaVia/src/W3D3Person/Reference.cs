@@ -229,6 +229,46 @@ namespace BELTEZO.BrivaVia.W3D3Person {
             }
         }
     }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]
+    public delegate void InitCompletedEventHandler(object sender, InitCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]
+    public delegate void QueryForTemplateListCompletedEventHandler(object sender, QueryForTemplateListCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]
+    public delegate void FetchPersonListCompletedEventHandler(object sender, FetchPersonListCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]
+    public delegate void QueryForPersonDetailsCompletedEventHandler(object sender, QueryForPersonDetailsCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]
+    public delegate void FetchPersonDetailsCompletedEventHandler(object sender, FetchPersonDetailsCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]
+    public delegate void InsertPersonCompletedEventHandler(object sender, InsertPersonCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]
+    public delegate void UpdatePersonCompletedEventHandler(object sender, UpdatePersonCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]
+    public delegate void DeletePersonCompletedEventHandler(object sender, DeletePersonCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]
+    public delegate void QueryForCasePersonsCompletedEventHandler(object sender, QueryForCasePersonsCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]
+    public delegate void FetchPersonListDataSetCompletedEventHandler(object sender, FetchPersonListDataSetCompletedEventArgs e);
 }
 
 #pragma warning restore 1591
