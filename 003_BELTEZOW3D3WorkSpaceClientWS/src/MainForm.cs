@@ -11,6 +11,9 @@ using System.Net;
 using System.Text;
 using System.Data;
 using System.Security.Cryptography.X509Certificates;
+using BELTEZO.BrivaVia;
+using W3D3WorkspaceServerWS = BELTEZO.BrivaVia.W3D3WorkSpaceServer2;
+using W3D3Workdocument = BELTEZO.BrivaVia.W3D3Workdocument;
 
 namespace BELTEZO.W3D3WorkSpaceClientWS
 {

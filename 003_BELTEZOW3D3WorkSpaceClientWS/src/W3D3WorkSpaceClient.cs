@@ -7,6 +7,7 @@ using System.Resources;
 using System.Xml.Serialization;
 using Microsoft.Win32;
 using System.Data; 
+using W3D3WorkspaceServerWS = BELTEZO.BrivaVia.W3D3WorkSpaceServer2;
 
 
 namespace BELTEZO.W3D3WorkSpaceClientWS
@@ -47,7 +48,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 		private System.Windows.Forms.ComboBox cbUrl;
 		private System.Windows.Forms.Button btOK;
 		private System.Windows.Forms.Button btCancel;
-		private BELTEZO.W3D3WorkSpaceClientWS.W3D3RegStartForm.RegStartForm DiaryList;
+		private BELTEZO.BrivaVia.W3D3RegStartForm.RegStartForm DiaryList;
 		private int diaryref;
 		private TextBox txtDocname;
 		private GroupBox groupBox1;
@@ -142,6 +143,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 			this.dataGridDiary.Size = new System.Drawing.Size(296, 176);
 			this.dataGridDiary.TabIndex = 14;
 			this.dataGridDiary.Visible = false;
+			this.dataGridDiary.DoubleClick += new System.EventHandler(this.diarylist_DoubleClick);
 			// 
 			// label1
 			// 
@@ -337,7 +339,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 					{
 						using (StWaitCursor wait = new StWaitCursor())
 						{
-							DiaryList = new BELTEZO.W3D3WorkSpaceClientWS.W3D3RegStartForm.RegStartForm();	
+							DiaryList = new BELTEZO.BrivaVia.W3D3RegStartForm.RegStartForm();	
 							DiaryList.PreAuthenticate = true;
 							DiaryList.Url= server + "/Webservices/VELLELIX_Registrator/RegStartForm.asmx";
 							DiaryList.UseDefaultCredentials = true;				
@@ -350,7 +352,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 								DiaryKey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(subkeyname);
 								if (DiaryKey!=null)
 								{
-									DiaryKey.SetValue("psw", EncDec.Encrypt(password,"g_78_££#"));
+									DiaryKey.SetValue("psw", EncDec.Encrypt(password,"ENCRYPTION_KEY_PLACEHOLDER"));
 									DiaryKey.Close();
 								}
 								int reccnt = DiaryList.QueryForDiaryList();

@@ -1,0 +1,71 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Runtime.Serialization;
+using BELTEZO.W3D3WorkSpaceClientWS;
+using Xunit;
+
+namespace Enterprise.Tests.WorkSpaceClient
+{
+	// The command line as MainForm_Load reads it: getCmd, then the positional getters.
+	public class CommandLineTests
+	{
+		static object Call(MainForm form, string method, string[] args)
+		{
+			MethodInfo m = typeof(MainForm).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance);
+			return m.Invoke(form, new object[] { args });
+		}
+
+		static MainForm Parser(string[] args)
+		{
+			// The parsers touch no control, so the form is not constructed.
+			MainForm form = (MainForm)FormatterServices.GetUninitializedObject(typeof(MainForm));
+			GC.SuppressFinalize(form);
+			typeof(MainForm).GetField("command", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, Call(form, "getCmd", args));
+			return form;
+		}
+
+		[Fact]
+		public void CommandWords()
+		{
+			string file = Path.GetTempFileName();
+			try
+			{
+				Assert.Equal(wsc_cmd.no_cmd, Call(Parser(new string[0]), "getCmd", new[] { "exe" }));
+				Assert.Equal(wsc_cmd.get_workdocument, Call(Parser(new string[0]), "getCmd", new[] { "exe", "GET_WorkDocument" }));
+				Assert.Equal(wsc_cmd.print_document, Call(Parser(new string[0]), "getCmd", new[] { "exe", "print_workdocument" }));
+				Assert.Equal(wsc_cmd.create_multi_document, Call(Parser(new string[0]), "getCmd", new[] { "exe", file, "other" }));
+				Assert.Equal(wsc_cmd.no_cmd, Call(Parser(new string[0]), "getCmd", new[] { "exe", file + ".missing" }));
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
+
+		[Fact]
+		public void PositionsOfCreateWorkdocument()
+		{
+			string[] args = { "exe", "create_workdocument", "SYS1", "http://127.0.0.1:8080", "anna", "0", "12", "/tmp/a b.doc", "7" };
+			MainForm form = Parser(args);
+			Assert.Equal("SYS1", Call(form, "getSysId", args));
+			Assert.Equal("http://127.0.0.1:8080", Call(form, "getServer", args));
+			Assert.Equal("anna", Call(form, "getUserName", args));
+			Assert.Equal(0, Call(form, "getDocref", args));
+			Assert.Equal(12, Call(form, "getCaseRef", args));
+			Assert.Equal(0, Call(form, "getDiaryRef", args));
+			Assert.Equal("/tmp/a b.doc", Call(form, "getFileName", args));
+			Assert.Equal(7, Call(form, "getFolderRef", args));
+		}
+
+		[Fact]
+		public void CreateDocumentReadsTheDiaryAtSix()
+		{
+			string[] args = { "exe", "create_document", "SYS1", "http://h", "anna", "0", "3", "/tmp/x.doc", "7" };
+			MainForm form = Parser(args);
+			Assert.Equal(0, Call(form, "getCaseRef", args));
+			Assert.Equal(3, Call(form, "getDiaryRef", args));
+			Assert.Equal(0, Call(form, "getFolderRef", args));
+		}
+	}
+}
