@@ -1,0 +1,309 @@
+// Plain stand-in for the Office host's object model (Microsoft.Office.Core): the command bars
+// that an add-in builds, held in memory so that a host can show them and raise Click.
+namespace Microsoft.Office.Core
+{
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+
+    public enum MsoTriState
+    {
+        msoTrue = -1,
+        msoFalse = 0,
+        msoCTrue = 1,
+        msoTriStateMixed = -2,
+        msoTriStateToggle = -3
+    }
+
+    public enum MsoControlType
+    {
+        msoControlButton = 1,
+        msoControlPopup = 10
+    }
+
+    public enum MsoButtonStyle
+    {
+        msoButtonAutomatic = 0,
+        msoButtonIcon = 1,
+        msoButtonCaption = 2,
+        msoButtonIconAndCaption = 3
+    }
+
+    public enum MsoBarPosition
+    {
+        msoBarLeft = 0,
+        msoBarTop = 1,
+        msoBarRight = 2,
+        msoBarBottom = 3,
+        msoBarFloating = 4,
+        msoBarPopup = 5,
+        msoBarMenuBar = 6
+    }
+
+    public delegate void _CommandBarButtonEvents_ClickEventHandler(CommandBarButton Ctrl, ref bool CancelDefault);
+
+    internal static class Arg
+    {
+        // An optional argument left out by the caller arrives as Missing.Value (Type.Missing).
+        public static bool Given(object value)
+        {
+            return value != null && !(value is System.Reflection.Missing);
+        }
+
+        public static bool IsTrue(object value)
+        {
+            return Given(value) && Convert.ToBoolean(value);
+        }
+    }
+
+    /// <summary>The command bars of an application window: the menu bar and the toolbars.</summary>
+    public class CommandBars : IEnumerable
+    {
+        private readonly List<CommandBar> bars = new List<CommandBar>();
+
+        public CommandBars()
+        {
+            Add("Menu Bar", MsoBarPosition.msoBarMenuBar, true, false).Visible = true;
+            Add("Standard", MsoBarPosition.msoBarTop, false, false).Visible = true;
+        }
+
+        public int Count
+        {
+            get { return bars.Count; }
+        }
+
+        public CommandBar ActiveMenuBar
+        {
+            get { return bars.Find(b => b.IsMenuBar); }
+        }
+
+        /// <summary>A bar by its 1-based position or by its name.</summary>
+        public CommandBar this[object Index]
+        {
+            get
+            {
+                if (Index is string)
+                {
+                    CommandBar bar = bars.Find(b => string.Equals(b.Name, (string)Index, StringComparison.OrdinalIgnoreCase));
+                    if (bar == null)
+                        throw new ArgumentException("No command bar named " + Index);
+                    return bar;
+                }
+                return bars[Convert.ToInt32(Index) - 1];
+            }
+        }
+
+        public CommandBar Add(object Name, object Position, object MenuBar, object Temporary)
+        {
+            string name = Arg.Given(Name) ? (string)Name : "Custom " + (bars.Count + 1);
+            MsoBarPosition position = Arg.Given(Position) ? (MsoBarPosition)Convert.ToInt32(Position) : MsoBarPosition.msoBarFloating;
+            CommandBar bar = new CommandBar(this, name, position, Arg.IsTrue(MenuBar), Arg.IsTrue(Temporary));
+            bars.Add(bar);
+            return bar;
+        }
+
+        internal void Remove(CommandBar bar)
+        {
+            bars.Remove(bar);
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return bars.ToArray().GetEnumerator();
+        }
+    }
+
+    public class CommandBar
+    {
+        private readonly CommandBars parent;
+
+        internal CommandBar(CommandBars parent, string name, MsoBarPosition position, bool menuBar, bool temporary)
+        {
+            this.parent = parent;
+            Name = name;
+            Position = position;
+            IsMenuBar = menuBar;
+            Temporary = temporary;
+            Controls = new CommandBarControls(this);
+        }
+
+        internal bool IsMenuBar { get; private set; }
+
+        internal bool Temporary { get; private set; }
+
+        public string Name { get; set; }
+
+        public MsoBarPosition Position { get; set; }
+
+        /// <summary>A new bar is hidden until the add-in shows it.</summary>
+        public bool Visible { get; set; }
+
+        public CommandBarControls Controls { get; private set; }
+
+        public void Delete()
+        {
+            parent.Remove(this);
+        }
+    }
+
+    public class CommandBarControls : IEnumerable
+    {
+        private readonly List<CommandBarControl> controls = new List<CommandBarControl>();
+
+        internal CommandBarControls(object parent)
+        {
+            Parent = parent;
+        }
+
+        /// <summary>The CommandBar or CommandBarPopup that holds the controls.</summary>
+        public object Parent { get; private set; }
+
+        public int Count
+        {
+            get { return controls.Count; }
+        }
+
+        /// <summary>A control by its 1-based position or by its caption.</summary>
+        public CommandBarControl this[object Index]
+        {
+            get
+            {
+                if (Index is string)
+                {
+                    CommandBarControl control = controls.Find(c => string.Equals(c.Caption, (string)Index, StringComparison.OrdinalIgnoreCase));
+                    if (control == null)
+                        throw new ArgumentException("No control with the caption " + Index);
+                    return control;
+                }
+                return controls[Convert.ToInt32(Index) - 1];
+            }
+        }
+
+        /// <summary>
+        /// Adds a button (the default) or a popup; Before is the 1-based position to insert at.
+        /// Id and Parameter name a built-in control in Office: here only Parameter is kept.
+        /// </summary>
+        public CommandBarControl Add(object Type, object Id, object Parameter, object Before, object Temporary)
+        {
+            MsoControlType type = Arg.Given(Type) ? (MsoControlType)Convert.ToInt32(Type) : MsoControlType.msoControlButton;
+            CommandBarControl control;
+            if (type == MsoControlType.msoControlPopup)
+                control = new CommandBarPopup();
+            else
+                control = new CommandBarButton();
+            control.Type = type;
+            control.Parent = this;
+            control.Temporary = Arg.IsTrue(Temporary);
+            if (Arg.Given(Parameter))
+                control.Parameter = Parameter.ToString();
+            if (Arg.Given(Before))
+                controls.Insert(Convert.ToInt32(Before) - 1, control);
+            else
+                controls.Add(control);
+            return control;
+        }
+
+        internal void Remove(CommandBarControl control)
+        {
+            controls.Remove(control);
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return controls.ToArray().GetEnumerator();
+        }
+    }
+
+    public class CommandBarControl
+    {
+        public CommandBarControl()
+        {
+            Caption = "";
+            Tag = "";
+            TooltipText = "";
+            OnAction = "";
+            Parameter = "";
+            Visible = true;
+            Enabled = true;
+        }
+
+        internal CommandBarControls Parent { get; set; }
+
+        internal bool Temporary { get; set; }
+
+        public MsoControlType Type { get; internal set; }
+
+        public string Caption { get; set; }
+
+        public string Tag { get; set; }
+
+        public string TooltipText { get; set; }
+
+        public string OnAction { get; set; }
+
+        public string Parameter { get; set; }
+
+        public bool Visible { get; set; }
+
+        public bool Enabled { get; set; }
+
+        public bool BeginGroup { get; set; }
+
+        /// <summary>1-based position in the bar or popup that holds the control.</summary>
+        public int Index
+        {
+            get
+            {
+                int i = 1;
+                foreach (CommandBarControl control in Parent)
+                {
+                    if (control == this)
+                        return i;
+                    i++;
+                }
+                return 0;
+            }
+        }
+
+        /// <summary>Removes the control from its bar or popup.</summary>
+        public void Delete(object Temporary)
+        {
+            if (Parent != null)
+                Parent.Remove(this);
+            Parent = null;
+        }
+    }
+
+    public class CommandBarPopup : CommandBarControl
+    {
+        public CommandBarPopup()
+        {
+            Controls = new CommandBarControls(this);
+        }
+
+        public CommandBarControls Controls { get; private set; }
+    }
+
+    public class CommandBarButton : CommandBarControl
+    {
+        public MsoButtonStyle Style { get; set; }
+
+        public int FaceId { get; set; }
+
+        /// <summary>The button's image, as the add-in sets it (an image object).</summary>
+        public object Picture { get; set; }
+
+        public object Mask { get; set; }
+
+        public event _CommandBarButtonEvents_ClickEventHandler Click;
+
+        /// <summary>Clicks the button: raises Click, as the host does when the user clicks it.</summary>
+        public void Execute()
+        {
+            bool cancelDefault = false;
+            _CommandBarButtonEvents_ClickEventHandler click = Click;
+            if (click != null)
+                click(this, ref cancelDefault);
+        }
+    }
+}
