@@ -73,15 +73,18 @@ namespace Microsoft.Office.Interop.Outlook
         internal NameSpace(Application application, string storeFolder, string currentUser)
         {
             Application = application;
-            StoreID = Path.GetFullPath(storeFolder);
+            StorePath = Path.GetFullPath(storeFolder);
+            StoreID = Guid.NewGuid().ToString("N").ToUpperInvariant();
             CurrentUser = MailAddress.Parse(currentUser, OlMailRecipientType.olOriginator);
             Folders = new Folders(null, this);
             root = new MAPIFolder(this, null, "Personliga mappar", null);
             Folders.Insert(root);
-            root.Folders.Insert(new MAPIFolder(this, root, "Inkorgen", StoreID));
+            root.Folders.Insert(new MAPIFolder(this, root, "Inkorgen", StorePath));
         }
 
         public Application Application { get; private set; }
+
+        internal string StorePath { get; private set; }
 
         internal string StoreID { get; private set; }
 
@@ -121,10 +124,13 @@ namespace Microsoft.Office.Interop.Outlook
             return created;
         }
 
-        /// <summary>A folder by its EntryID (its path of names); null when there is none.</summary>
+        /// <summary>A folder by its EntryID; one that is gone is refused, as in Outlook.</summary>
         public MAPIFolder GetFolderFromID(string EntryIDFolder, object EntryIDStore)
         {
-            return Find(root, EntryIDFolder);
+            MAPIFolder folder = Find(root, EntryIDFolder);
+            if (folder == null)
+                throw new ArgumentException("No folder has the EntryID " + EntryIDFolder);
+            return folder;
         }
 
         private static MAPIFolder Find(MAPIFolder folder, string entryID)
@@ -195,25 +201,38 @@ namespace Microsoft.Office.Interop.Outlook
     }
 
     /// <summary>
-    /// A mail folder. A folder with a directory keeps its mails there as files, its sub-folders
-    /// as sub-directories and its description in the file ".description".
+    /// A mail folder. A folder kept on disk is a directory: its mails are files there, its
+    /// sub-folders sub-directories, its EntryID and description are in the files ".entryid" and
+    /// ".description".
     /// </summary>
     public class MAPIFolder
     {
         private readonly NameSpace session;
-        private readonly string directory;
+        private readonly string storeDirectory;
+        private readonly bool onDisk;
+        private string name;
         private string description = "";
 
-        internal MAPIFolder(NameSpace session, MAPIFolder parent, string name, string directory)
+        /// <summary>storeDirectory: the directory of the inbox; onDisk: a sub-folder of a folder on disk.</summary>
+        internal MAPIFolder(NameSpace session, MAPIFolder parent, string name, string storeDirectory, bool onDisk = false)
         {
             this.session = session;
             Parent = parent;
-            Name = name;
-            this.directory = directory;
+            this.name = name;
+            this.storeDirectory = storeDirectory;
+            this.onDisk = onDisk;
             Items = new Items(this);
             Folders = new Folders(this, session);
+            EntryID = Guid.NewGuid().ToString("N").ToUpperInvariant();
+            string directory = Directory;
             if (directory == null)
                 return;
+            System.IO.Directory.CreateDirectory(directory);
+            string entryIDFile = System.IO.Path.Combine(directory, ".entryid");
+            if (File.Exists(entryIDFile))
+                EntryID = File.ReadAllText(entryIDFile).Trim();
+            else
+                File.WriteAllText(entryIDFile, EntryID);
             string descriptionFile = System.IO.Path.Combine(directory, ".description");
             if (File.Exists(descriptionFile))
                 description = File.ReadAllText(descriptionFile);
@@ -224,18 +243,35 @@ namespace Microsoft.Office.Interop.Outlook
             string[] subdirectories = System.IO.Directory.GetDirectories(directory);
             Array.Sort(subdirectories, StringComparer.Ordinal);
             foreach (string subdirectory in subdirectories)
-                Folders.Insert(new MAPIFolder(session, this, System.IO.Path.GetFileName(subdirectory), subdirectory));
+                Folders.Insert(new MAPIFolder(session, this, System.IO.Path.GetFileName(subdirectory), null, true));
         }
 
+        /// <summary>The folder's directory, or null for a folder kept in memory.</summary>
         internal string Directory
         {
-            get { return directory; }
+            get
+            {
+                if (storeDirectory != null)
+                    return storeDirectory;
+                return onDisk ? System.IO.Path.Combine(((MAPIFolder)Parent).Directory, name) : null;
+            }
         }
 
         /// <summary>The parent folder, or null for a store's root.</summary>
         public object Parent { get; private set; }
 
-        public string Name { get; private set; }
+        /// <summary>Renaming a folder on disk renames its directory.</summary>
+        public string Name
+        {
+            get { return name; }
+            set
+            {
+                string oldDirectory = Directory;
+                name = value;
+                if (oldDirectory != null && Directory != oldDirectory)
+                    System.IO.Directory.Move(oldDirectory, Directory);
+            }
+        }
 
         public string Description
         {
@@ -243,8 +279,8 @@ namespace Microsoft.Office.Interop.Outlook
             set
             {
                 description = value ?? "";
-                if (directory != null)
-                    File.WriteAllText(System.IO.Path.Combine(directory, ".description"), description);
+                if (Directory != null)
+                    File.WriteAllText(System.IO.Path.Combine(Directory, ".description"), description);
             }
         }
 
@@ -258,11 +294,8 @@ namespace Microsoft.Office.Interop.Outlook
             }
         }
 
-        /// <summary>Stays the same from one run to the next: the folder's path.</summary>
-        public string EntryID
-        {
-            get { return FolderPath; }
-        }
+        /// <summary>Stays the same from one run to the next for a folder kept on disk.</summary>
+        public string EntryID { get; private set; }
 
         public string StoreID
         {
@@ -276,6 +309,7 @@ namespace Microsoft.Office.Interop.Outlook
         /// <summary>Removes the folder with its mails and sub-folders.</summary>
         public void Delete()
         {
+            string directory = Directory;
             MAPIFolder parent = Parent as MAPIFolder;
             if (parent != null)
                 parent.Folders.Remove(this);
@@ -327,13 +361,7 @@ namespace Microsoft.Office.Interop.Outlook
         {
             if (folders.Exists(f => f.Name == Name))
                 throw new ArgumentException("A folder named " + Name + " already exists.");
-            string directory = null;
-            if (parent != null && parent.Directory != null)
-            {
-                directory = System.IO.Path.Combine(parent.Directory, Name);
-                System.IO.Directory.CreateDirectory(directory);
-            }
-            MAPIFolder folder = new MAPIFolder(session, parent, Name, directory);
+            MAPIFolder folder = new MAPIFolder(session, parent, Name, null, parent != null && parent.Directory != null);
             folders.Add(folder);
             return folder;
         }

@@ -55,7 +55,6 @@ namespace Microsoft.Office.Interop.Outlook
         internal const string TransportHeadersUnicode = "http://schemas.microsoft.com/mapi/proptag/0x007D001F";
 
         private readonly StringBuilder headers = new StringBuilder();
-        private string path;
         private string fileName;
         private Recipient sender;
 
@@ -74,7 +73,6 @@ namespace Microsoft.Office.Interop.Outlook
         /// <summary>The folder the mail is in, or null.</summary>
         public MAPIFolder Parent { get; private set; }
 
-        /// <summary>The mail's file in its folder, or an id of its own for a mail kept in memory.</summary>
         public string EntryID { get; private set; }
 
         public string Subject { get; private set; }
@@ -142,8 +140,8 @@ namespace Microsoft.Office.Interop.Outlook
         /// <summary>Writes the mail to its file, when it is in a folder kept on disk.</summary>
         public void Save()
         {
-            if (path != null)
-                Write(path);
+            if (FilePath != null)
+                Write(FilePath);
         }
 
         /// <summary>olMSG (the default) writes the mail file; olTXT, olRTF and olHTML write the body.</summary>
@@ -159,13 +157,19 @@ namespace Microsoft.Office.Interop.Outlook
         /// <summary>Moves the mail into DestFldr, which raises the folder's ItemAdd.</summary>
         public object Move(MAPIFolder DestFldr)
         {
-            string oldPath = path;
+            string oldPath = FilePath;
             if (Parent != null)
                 Parent.Items.Remove(this);
-            Place(DestFldr);
-            if (path != null)
-                Write(path);
-            if (oldPath != null && oldPath != path)
+            Parent = DestFldr;
+            if (DestFldr.Directory != null)
+            {
+                string name = System.IO.Path.GetFileNameWithoutExtension(fileName);
+                fileName = name + ".eml";
+                for (int i = 2; File.Exists(FilePath); i++)
+                    fileName = name + " (" + i + ").eml";
+                Write(FilePath);
+            }
+            if (oldPath != null)
                 File.Delete(oldPath);
             DestFldr.Items.Insert(this, true);
             return this;
@@ -173,26 +177,17 @@ namespace Microsoft.Office.Interop.Outlook
 
         public void Delete()
         {
+            if (FilePath != null)
+                File.Delete(FilePath);
             if (Parent != null)
                 Parent.Items.Remove(this);
-            if (path != null)
-                File.Delete(path);
             Parent = null;
-            path = null;
         }
 
-        private void Place(MAPIFolder folder)
+        /// <summary>The mail's file, or null when its folder is not kept on disk.</summary>
+        private string FilePath
         {
-            Parent = folder;
-            path = null;
-            EntryID = Guid.NewGuid().ToString();
-            if (folder == null || folder.Directory == null)
-                return;
-            string name = System.IO.Path.GetFileNameWithoutExtension(fileName);
-            path = System.IO.Path.Combine(folder.Directory, name + ".eml");
-            for (int i = 2; File.Exists(path); i++)
-                path = System.IO.Path.Combine(folder.Directory, name + " (" + i + ").eml");
-            EntryID = path;
+            get { return Parent == null || Parent.Directory == null ? null : System.IO.Path.Combine(Parent.Directory, fileName); }
         }
 
         private void Write(string file)
@@ -211,6 +206,7 @@ namespace Microsoft.Office.Interop.Outlook
         {
             MailItem item = new MailItem();
             item.fileName = System.IO.Path.GetFileName(file);
+            item.EntryID = Guid.NewGuid().ToString("N").ToUpperInvariant();
             string text = File.ReadAllText(file, Encoding.UTF8).Replace("\r\n", "\n");
             int end = text.IndexOf("\n\n", StringComparison.Ordinal);
             if (text.StartsWith("\n", StringComparison.Ordinal))
@@ -278,13 +274,7 @@ namespace Microsoft.Office.Interop.Outlook
             }
             item.PropertyAccessor.Properties[TransportHeaders] = item.headers.ToString();
             item.PropertyAccessor.Properties[TransportHeadersUnicode] = item.headers.ToString();
-            item.Place(null);
-            if (folder != null)
-            {
-                item.Parent = folder;
-                item.path = file;
-                item.EntryID = file;
-            }
+            item.Parent = folder;
             return item;
         }
     }
