@@ -313,9 +313,9 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 			// The base path gets a trailing backslash so that a sibling such as "abc2" cannot pass
 			// a prefix test against "abc".
 			string root = Path.GetFullPath(basepath + "\\");
-			if(!root.EndsWith("\\"))
+			if(!root.EndsWith(Path.DirectorySeparatorChar.ToString()))
 			{
-				root += "\\";
+				root += Path.DirectorySeparatorChar;
 			}
 			string target = Path.GetFullPath(combined);
 			// This throws if the name resolves outside the base folder, for example "..\x". It
@@ -470,6 +470,13 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 			
 			EditorProcess.StartInfo.FileName = local_file;
 			EditorProcess.StartInfo.UseShellExecute = true;
+			// Mono cannot shell-execute a document on Linux: the desktop's xdg-open opens it.
+			if(Environment.OSVersion.Platform == PlatformID.Unix)
+			{
+				EditorProcess.StartInfo.FileName = "xdg-open";
+				EditorProcess.StartInfo.Arguments = "\"" + local_file + "\"";
+				EditorProcess.StartInfo.UseShellExecute = false;
+			}
 			// Events stay off until the process id is known. This stops Exited from firing for a
 			// shell start that handed the file to an already running application.
 			EditorProcess.EnableRaisingEvents = false;
@@ -1054,7 +1061,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 				//Create local dir
 				string workDir = Path.GetTempPath() + "W3D3\\" + Guid.NewGuid().ToString();
 				local_file = CombineInside(workDir, filename);
-				local_file = local_file.Replace("/", "\\");
+				local_file = Path.GetFullPath(local_file.Replace("/", "\\"));
 				Directory.CreateDirectory(Path.GetDirectoryName(local_file));
 
 				//Open file
@@ -1340,7 +1347,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 				//Create local dir
 				string workDir = Path.GetTempPath() + "W3D3\\" + Guid.NewGuid().ToString();
 				local_file = CombineInside(workDir, filename);
-				local_file = local_file.Replace("/", "\\");
+				local_file = Path.GetFullPath(local_file.Replace("/", "\\"));
 				Directory.CreateDirectory(Path.GetDirectoryName(local_file));
 
 				//Open file
@@ -1434,7 +1441,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 				//Create local dir
 				string workDir = Path.GetTempPath() + "W3D3\\" + Guid.NewGuid().ToString();
 				local_file = CombineInside(workDir, filename);
-				local_file = local_file.Replace("/", "\\");
+				local_file = Path.GetFullPath(local_file.Replace("/", "\\"));
 				Directory.CreateDirectory(Path.GetDirectoryName(local_file));
 
 				//Open file
@@ -1483,6 +1490,13 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 				EditorProcess.StartInfo.Verb = "print";
 				EditorProcess.StartInfo.UseShellExecute = true;
 				EditorProcess.StartInfo.CreateNoWindow = true;
+				// Linux has no print verb: xdg-open opens the document in its application.
+				if(Environment.OSVersion.Platform == PlatformID.Unix)
+				{
+					EditorProcess.StartInfo.FileName = "xdg-open";
+					EditorProcess.StartInfo.Arguments = "\"" + local_file + "\"";
+					EditorProcess.StartInfo.UseShellExecute = false;
+				}
 				EditorProcess.Start();
 
 				//Wait until printtask is completed, print shell ends

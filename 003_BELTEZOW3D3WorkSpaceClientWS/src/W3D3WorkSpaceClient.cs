@@ -369,8 +369,12 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 									DataView dv = dt.DefaultView;
 									dataGridDiary.DataSource = dv;
 
-									dataGridDiary.NavigateTo(0,"result");
-									dataGridDiary.Expand(-1);										
+									// Mono's DataGrid has no child list "result" for a DataView source and throws here.
+									if(Environment.OSVersion.Platform != PlatformID.Unix)
+									{
+										dataGridDiary.NavigateTo(0,"result");
+										dataGridDiary.Expand(-1);										
+									}
 									dataGridDiary.ReadOnly = true;
 								}
 								dataGridDiary.Visible = true;

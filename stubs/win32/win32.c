@@ -106,8 +106,9 @@ int FindExecutable(const char *file, const char *directory, char *result)
 {
 	char path[2048], q[4200], cmd[4400], mime[256], desktop[256], exec[1024];
 	const char *home = getenv("HOME");
-	const char *dirs[] = { "/.local/share/applications/", "/usr/local/share/applications/", "/usr/share/applications/" };
-	size_t i;
+	const char *data_home = getenv("XDG_DATA_HOME");
+	const char *data_dirs = getenv("XDG_DATA_DIRS");
+	char home_share[1024], dirs[4096], *dir, *save = NULL;
 
 	if (result)
 		result[0] = 0;
@@ -120,6 +121,7 @@ int FindExecutable(const char *file, const char *directory, char *result)
 	if (access(path, F_OK) != 0)
 		return ERROR_FILE_NOT_FOUND;
 
+	snprintf(home_share, sizeof(home_share), "%s/.local/share", home ? home : "");
 	quote(path, q, sizeof(q));
 	snprintf(cmd, sizeof(cmd), "xdg-mime query filetype %s 2>/dev/null", q);
 	if (!first_line(cmd, mime, sizeof(mime)))
@@ -129,11 +131,13 @@ int FindExecutable(const char *file, const char *directory, char *result)
 	if (!first_line(cmd, desktop, sizeof(desktop)))
 		return SE_ERR_NOASSOC;
 
-	/* The program is the first word of the desktop file's Exec line. */
-	for (i = 0; i < sizeof(dirs) / sizeof(dirs[0]); i++) {
-		if (i == 0 && home == NULL)
-			continue;
-		snprintf(path, sizeof(path), "%s%s%s", i == 0 ? home : "", dirs[i], desktop);
+	/* The program is the first word of the desktop file's Exec line, searched where xdg-open
+	   searches: $XDG_DATA_HOME (~/.local/share), then $XDG_DATA_DIRS (/usr/local/share:/usr/share). */
+	snprintf(dirs, sizeof(dirs), "%s:%s",
+		(data_home && *data_home) ? data_home : home_share,
+		(data_dirs && *data_dirs) ? data_dirs : "/usr/local/share:/usr/share");
+	for (dir = strtok_r(dirs, ":", &save); dir != NULL; dir = strtok_r(NULL, ":", &save)) {
+		snprintf(path, sizeof(path), "%s/applications/%s", dir, desktop);
 		quote(path, q, sizeof(q));
 		snprintf(cmd, sizeof(cmd), "sed -n 's/^Exec=\\([^ ]*\\).*/\\1/p' %s 2>/dev/null", q);
 		if (first_line(cmd, exec, sizeof(exec))) {
