@@ -1,0 +1,63 @@
+// Stand-in for the W3D3 web-service server: serves the SOAP services that the add-in, the workspace
+// client and the MidaRo library call, at /Webservices/<Module>/<Service>.asmx (any letter case),
+// over data loaded from a seed file. Start: dotnet run --project stubs/W3D3Server -- --urls http://127.0.0.1:8080 [--seed <file>]
+using System;
+using System.IO;
+using System.Threading;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.DependencyInjection;
+using SoapCore;
+
+namespace W3D3Server
+{
+	public static class Program
+	{
+		public static void Main(string[] args)
+		{
+			WebApplicationBuilder builder = WebApplication.CreateBuilder(args);
+			string seed = builder.Configuration["seed"] ?? System.IO.Path.Combine(AppContext.BaseDirectory, "seed.json");
+			Store store = Store.Load(seed);
+			builder.Services.AddSingleton(store);
+			builder.Services.AddSingleton<Sessions>();
+			builder.Services.AddHttpContextAccessor();
+			builder.Services.AddSoapCore();
+			builder.Services.AddScoped<WorkSpaceServer2>();
+			builder.Services.AddScoped<RegStartForm>();
+
+			WebApplication app = builder.Build();
+			Sessions sessions = app.Services.GetRequiredService<Sessions>();
+			SemaphoreSlim one = new SemaphoreSlim(1);
+			// One request at a time, each in its cookie session.
+			app.Use(async (context, next) =>
+			{
+				await one.WaitAsync();
+				try
+				{
+					sessions.Attach(context);
+					await next();
+				}
+				finally
+				{
+					one.Release();
+				}
+			});
+			Map<WorkSpaceServer2>(app, "W3D3WorkSpaceServerWS/W3D3WorkSpaceServer2");
+			Map<RegStartForm>(app, "VELLELIX_Registrator/RegStartForm");
+			Console.WriteLine("W3D3 server stand-in: seed " + seed + ", system id " + store.SystemId);
+			app.Run();
+		}
+
+		private static void Map<T>(IApplicationBuilder app, string service)
+		{
+			app.UseSoapEndpoint<T>(options =>
+			{
+				options.Path = "/Webservices/" + service + ".asmx";
+				options.CaseInsensitivePath = true;
+				options.EncoderOptions = new[] { new SoapEncoderOptions() };
+				options.SoapSerializer = SoapSerializer.XmlSerializer;
+				options.GenerateSoapActionWithoutContractName = true;
+			});
+		}
+	}
+}
