@@ -15,7 +15,6 @@ namespace BELTEZO.BrivaVia
     using System.Collections.Generic;
     using System.Net.Security;
     using System.Security.Cryptography.X509Certificates;
-    using BELTEZO.MidaRo;
 
     #region Read me for Add-in installation and setup information.
     // When run, the Add-in wizard prepared the registry for the Add-in.
@@ -144,6 +143,140 @@ namespace BELTEZO.BrivaVia
         /// <seealso class='IDTExtensibility2' />		
         public void OnAddInsUpdate(ref System.Array custom)
         {
+        }
+
+        /// <summary>
+        ///      Implements the OnStartupComplete method of the IDTExtensibility2 interface.
+        ///      Receives notification that the host application has completed loading.
+        /// </summary>
+        /// <param term='custom'>
+        ///      Array of parameters that are host application specific.
+        /// </param>
+        /// <seealso class='IDTExtensibility2' />
+        public void OnStartupComplete(ref System.Array custom)
+        {
+            Office.CommandBars commandBars;
+            if (applicationObject is Outlook.Application)
+            {
+                applicationName = ((Outlook.Application)applicationObject).Name;
+                commandBars = ((Outlook.Application)applicationObject).ActiveExplorer().CommandBars;
+            }
+            else if (applicationObject is Microsoft.Office.Interop.Word.Application)
+            {
+                applicationName = ((Microsoft.Office.Interop.Word.Application)applicationObject).Name;
+                commandBars = ((Microsoft.Office.Interop.Word.Application)applicationObject).CommandBars;
+            }
+            else if (applicationObject is Microsoft.Office.Interop.Excel.Application)
+            {
+                applicationName = ((Microsoft.Office.Interop.Excel.Application)applicationObject).Name;
+                commandBars = ((Microsoft.Office.Interop.Excel.Application)applicationObject).CommandBars;
+            }
+            else if (applicationObject is Microsoft.Office.Interop.PowerPoint.Application)
+            {
+                applicationName = ((Microsoft.Office.Interop.PowerPoint.Application)applicationObject).Name;
+                commandBars = ((Microsoft.Office.Interop.PowerPoint.Application)applicationObject).CommandBars;
+            }
+            else
+            {
+                applicationName = ((Microsoft.Office.Interop.Visio.Application)applicationObject).Name;
+                commandBars = (Office.CommandBars)((Microsoft.Office.Interop.Visio.Application)applicationObject).CommandBars;
+            }
+
+            // The system and user chosen last time; the password is never stored here, so the
+            // first action asks for it through the login retry.
+            RegistryKey readKey = Registry.CurrentUser.OpenSubKey("software\\digital diary\\BrivaVia");
+            if (readKey != null)
+            {
+                m_url = readKey.GetValue("AddinCurrentUrl", "").ToString();
+                m_sysid = readKey.GetValue("AddinCurrentSysId", "").ToString();
+                m_userid = readKey.GetValue("AddinCurrentUser", "").ToString();
+                savelogin = (m_userid != "");
+                readKey.Close();
+            }
+
+            // The workspace client's own setting names its program; otherwise it is looked for
+            // beside the add-in.
+            RegistryKey wsReg = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Digital Diary\\W3D3WorkSpaceClientWS");
+            if (wsReg != null && wsReg.GetValue("ClientPath") != null)
+                workSpaceClientPath = wsReg.GetValue("ClientPath").ToString();
+            else
+                workSpaceClientPath = Path.Combine(Path.GetDirectoryName(typeof(Connect).Assembly.Location), "W3D3WorkSpaceClientWS.exe");
+            if (wsReg != null)
+                wsReg.Close();
+
+            // One certificate check for the whole process, however many hosts load the add-in.
+            if (bFirstInstance)
+            {
+                bFirstInstance = false;
+                gd = new RemoteCertificateValidationCallback(ge);
+                System.Net.ServicePointManager.ServerCertificateValidationCallback = gd;
+            }
+
+            if (applicationName == "Outlook")
+            {
+                watchedFolders = new WatchMailFolders((Outlook.Application)applicationObject);
+                watchedFolders.InitWatchFolders(m_url, m_sysid, m_userid, m_password);
+            }
+
+            object missing = System.Reflection.Missing.Value;
+            W3D3Menu = (Office.CommandBarPopup)commandBars.ActiveMenuBar.Controls.Add(Office.MsoControlType.msoControlPopup, missing, missing, missing, true);
+            W3D3Menu.Caption = "W3D3";
+            W3D3Menu.Tag = "W3D3";
+
+            Office.CommandBar toolBar = commandBars.Add("W3D3", Office.MsoBarPosition.msoBarTop, false, true);
+            toolBar.Visible = true;
+
+            LoginButton = AddButton(W3D3Menu.Controls, "Välj system...", 0, new Office._CommandBarButtonEvents_ClickEventHandler(LoginButton_Click));
+            LoginIcon = AddButton(toolBar.Controls, "Välj system", 1662, new Office._CommandBarButtonEvents_ClickEventHandler(LoginIcon_Click));
+            OpenWorkdocButton = AddButton(W3D3Menu.Controls, "Öppna arbetsdokument...", 0, new Office._CommandBarButtonEvents_ClickEventHandler(OpenWorkdocButton_Click));
+            OpenWorkdocIcon = AddButton(toolBar.Controls, "Öppna arbetsdokument", 23, new Office._CommandBarButtonEvents_ClickEventHandler(OpenWorkdocButton_Click));
+            CreateWorkdocButton = AddButton(W3D3Menu.Controls, "Spara som nytt arbetsdokument...", 0, new Office._CommandBarButtonEvents_ClickEventHandler(CreateWorkdocButton_Click));
+            CreateWorkdocIcon = AddButton(toolBar.Controls, "Spara som nytt arbetsdokument", 3, new Office._CommandBarButtonEvents_ClickEventHandler(CreateWorkdocButton_Click));
+            OpenFileButton = AddButton(W3D3Menu.Controls, "Öppna dokument...", 0, new Office._CommandBarButtonEvents_ClickEventHandler(OpenFileButton_Click));
+            OpenFileIcon = AddButton(toolBar.Controls, "Öppna dokument", 1981, new Office._CommandBarButtonEvents_ClickEventHandler(OpenFileButton_Click));
+            CreateCaseDocumentButton = AddButton(W3D3Menu.Controls, "Spara som handling i ärende...", 0, new Office._CommandBarButtonEvents_ClickEventHandler(CreateCaseDocumentButton_Click));
+            CreateCaseDocumentIcon = AddButton(toolBar.Controls, "Spara som handling i ärende", 271, new Office._CommandBarButtonEvents_ClickEventHandler(CreateCaseDocumentButton_Click));
+            CreateDocumentButton = AddButton(W3D3Menu.Controls, "Spara som handling...", 0, new Office._CommandBarButtonEvents_ClickEventHandler(CreateDocumentButton_Click));
+            CreateDocumentIcon = AddButton(toolBar.Controls, "Spara som handling", 270, new Office._CommandBarButtonEvents_ClickEventHandler(CreateDocumentButton_Click));
+
+            // Mail folders are watched only in Outlook; the labels work on a Word mail merge.
+            if (applicationName == "Outlook")
+            {
+                CreateMailFolderButton = AddButton(W3D3Menu.Controls, "Skapa e-postmapp...", 0, new Office._CommandBarButtonEvents_ClickEventHandler(CreateMailFolderButton_Click));
+                CreateMailFolderIcon = AddButton(toolBar.Controls, "Skapa e-postmapp", 1757, new Office._CommandBarButtonEvents_ClickEventHandler(CreateMailFolderButton_Click));
+                EditMailFolderButton = AddButton(W3D3Menu.Controls, "Redigera e-postmappar...", 0, new Office._CommandBarButtonEvents_ClickEventHandler(EditMailFolderButton_Click));
+                EditMailFolderIcon = AddButton(toolBar.Controls, "Redigera e-postmappar", 1758, new Office._CommandBarButtonEvents_ClickEventHandler(EditMailFolderButton_Click));
+            }
+            if (applicationName == "Microsoft Word")
+            {
+                CreateMailLabelsButton = AddButton(W3D3Menu.Controls, "Skapa etiketter...", 0, new Office._CommandBarButtonEvents_ClickEventHandler(CreateMailLabelsButton_Click));
+                CreateMailLabelsIcon = AddButton(toolBar.Controls, "Skapa etiketter", 607, new Office._CommandBarButtonEvents_ClickEventHandler(CreateMailLabelsButton_Click));
+            }
+        }
+
+        /// <summary>
+        /// Adds a temporary button: a menu item with its caption when faceId is 0, otherwise a
+        /// toolbar icon with the caption as tooltip.
+        /// </summary>
+        private Office.CommandBarButton AddButton(Office.CommandBarControls controls, string caption, int faceId, Office._CommandBarButtonEvents_ClickEventHandler click)
+        {
+            object missing = System.Reflection.Missing.Value;
+            Office.CommandBarButton button = (Office.CommandBarButton)controls.Add(Office.MsoControlType.msoControlButton, missing, missing, missing, true);
+            button.Caption = caption;
+            button.Tag = "W3D3 " + caption;
+            if (faceId == 0)
+            {
+                button.Style = Office.MsoButtonStyle.msoButtonCaption;
+            }
+            else
+            {
+                button.Style = Office.MsoButtonStyle.msoButtonIcon;
+                button.FaceId = faceId;
+                button.TooltipText = caption;
+            }
+            button.Visible = true;
+            button.Click += click;
+            return button;
         }
 
         /// <summary>
@@ -814,7 +947,7 @@ namespace BELTEZO.BrivaVia
                         m_userid = "";
                         m_password = "";
                     }
-                    RegistryKey readKey = Registry.CurrentUser.OpenSubKey("software\\Example Vendor\\BrivaVia", true);
+                    RegistryKey readKey = Registry.CurrentUser.OpenSubKey("software\\digital diary\\BrivaVia", true);
                     if (readKey != null)
                     {
                         readKey.SetValue("AddinCurrentUrl", m_url);
@@ -849,7 +982,7 @@ namespace BELTEZO.BrivaVia
                     m_url = dlg.GetUrl();
                     savelogin = dlg.GetSaveLogin();
 
-                    RegistryKey readKey = Registry.CurrentUser.OpenSubKey("software\\Example Vendor\\BrivaVia", true);
+                    RegistryKey readKey = Registry.CurrentUser.OpenSubKey("software\\digital diary\\BrivaVia", true);
                     if (readKey != null)
                     {
                         // Without "save login", an empty user is stored, so only the URL and
@@ -962,7 +1095,7 @@ namespace BELTEZO.BrivaVia
                         int caseref = dlg.GetCaseref();
                         int diaryref = dlg.GetDiaryref();
                         int folderref = dlg.GetFolderRef();
-                        int casetyperef = dlg.GetCaseType();
+                        string casetyperef = dlg.GetCaseType();
                         string subject = dlg.GetCaseSubject();
 
                         if (caseref > 0)
