@@ -24,6 +24,8 @@ namespace W3D3Server
 			builder.Services.AddSoapCore();
 			builder.Services.AddScoped<WorkSpaceServer2>();
 			builder.Services.AddScoped<RegStartForm>();
+			builder.Services.AddScoped<OfficialOpenCasesList>();
+			builder.Services.AddScoped<Workdocument>();
 
 			WebApplication app = builder.Build();
 			Sessions sessions = app.Services.GetRequiredService<Sessions>();
@@ -44,6 +46,8 @@ namespace W3D3Server
 			});
 			Map<WorkSpaceServer2>(app, "W3D3WorkSpaceServerWS/W3D3WorkSpaceServer2");
 			Map<RegStartForm>(app, "VELLELIX_Registrator/RegStartForm");
+			Map<OfficialOpenCasesList>(app, "W3D3System_4/OfficialOpenCasesList");
+			Map<Workdocument>(app, "VELLELIX_Registrator/Workdocument");
 			Console.WriteLine("W3D3 server stand-in: seed " + seed + ", system id " + store.SystemId);
 			app.Run();
 		}

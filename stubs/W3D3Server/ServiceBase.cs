@@ -60,6 +60,15 @@ namespace W3D3Server
 			return 1;
 		}
 
+		// A case in one of the user's diaries; any other gets a SOAP fault.
+		protected Case CaseOf(int caseref)
+		{
+			Case c = store.FindCase(caseref);
+			if (c == null || !store.MayUse(User, c.DiaryRef))
+				throw new FaultException("Ärendet finns inte.");
+			return c;
+		}
+
 		protected void Keep(string key, object value)
 		{
 			Session.Items[GetType().Name + "." + key] = value;

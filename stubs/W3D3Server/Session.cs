@@ -46,6 +46,14 @@ namespace W3D3Server
 			return session;
 		}
 
+		// The user whose session holds the lock, or null.
+		public User Holder(string lockid)
+		{
+			string id;
+			Session session;
+			return store.Locks.TryGetValue(lockid, out id) && all.TryGetValue(id, out session) ? session.User : null;
+		}
+
 		// Ends the session and releases the locks it holds.
 		public void Abandon(Session session)
 		{

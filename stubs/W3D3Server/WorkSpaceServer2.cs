@@ -258,14 +258,6 @@ namespace W3D3Server
 			Keep("download", null);
 		}
 
-		private Case CaseOf(int caseref)
-		{
-			Case c = store.FindCase(caseref);
-			if (c == null || !store.MayUse(User, c.DiaryRef))
-				throw new FaultException("Ärendet finns inte.");
-			return c;
-		}
-
 		private WorkDocument VisibleWorkDocument(int docref)
 		{
 			WorkDocument wd = store.FindWorkDocument(docref);
