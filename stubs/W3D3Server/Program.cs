@@ -26,6 +26,7 @@ namespace W3D3Server
 			builder.Services.AddScoped<RegStartForm>();
 			builder.Services.AddScoped<OfficialOpenCasesList>();
 			builder.Services.AddScoped<Workdocument>();
+			builder.Services.AddScoped<Settings>();
 
 			WebApplication app = builder.Build();
 			Sessions sessions = app.Services.GetRequiredService<Sessions>();
@@ -48,6 +49,7 @@ namespace W3D3Server
 			Map<RegStartForm>(app, "VELLELIX_Registrator/RegStartForm");
 			Map<OfficialOpenCasesList>(app, "W3D3System_4/OfficialOpenCasesList");
 			Map<Workdocument>(app, "VELLELIX_Registrator/Workdocument");
+			Map<Settings>(app, "SGDII/Settings");
 			Console.WriteLine("W3D3 server stand-in: seed " + seed + ", system id " + store.SystemId);
 			app.Run();
 		}
