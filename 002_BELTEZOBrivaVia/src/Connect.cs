@@ -223,6 +223,12 @@ namespace BELTEZO.BrivaVia
             W3D3Menu.Caption = "W3D3";
             W3D3Menu.Tag = "W3D3";
 
+            // A toolbar left from an earlier load in the same session is replaced.
+            try
+            {
+                commandBars["W3D3"].Delete();
+            }
+            catch { }
             Office.CommandBar toolBar = commandBars.Add("W3D3", Office.MsoBarPosition.msoBarTop, false, true);
             toolBar.Visible = true;
 
