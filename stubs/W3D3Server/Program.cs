@@ -27,6 +27,8 @@ namespace W3D3Server
 			builder.Services.AddScoped<OfficialOpenCasesList>();
 			builder.Services.AddScoped<Workdocument>();
 			builder.Services.AddScoped<Settings>();
+			builder.Services.AddScoped<ExecQuery>();
+			builder.Services.AddScoped<Core>();
 
 			WebApplication app = builder.Build();
 			Sessions sessions = app.Services.GetRequiredService<Sessions>();
@@ -50,12 +52,15 @@ namespace W3D3Server
 			Map<OfficialOpenCasesList>(app, "W3D3System_4/OfficialOpenCasesList");
 			Map<Workdocument>(app, "VELLELIX_Registrator/Workdocument");
 			Map<Settings>(app, "SGDII/Settings");
+			Map<ExecQuery>(app, "W3D3sb/ExecQuery");
+			Map<Core>(app, "W3D3nose/Core");
 			Console.WriteLine("W3D3 server stand-in: seed " + seed + ", system id " + store.SystemId);
 			app.Run();
 		}
 
 		private static void Map<T>(IApplicationBuilder app, string service)
 		{
+			Core.Services[service.ToLowerInvariant()] = typeof(T);
 			app.UseSoapEndpoint<T>(options =>
 			{
 				options.Path = "/Webservices/" + service + ".asmx";
