@@ -69,6 +69,15 @@ namespace W3D3Server
 			return c;
 		}
 
+		// A registered document in one of the user's diaries; any other gets a SOAP fault.
+		protected Document DocumentOf(int docref)
+		{
+			Document d = store.FindDocument(docref);
+			if (d == null || !store.MayUse(User, d.DiaryRef))
+				throw new FaultException("Handlingen finns inte.");
+			return d;
+		}
+
 		protected void Keep(string key, object value)
 		{
 			Session.Items[GetType().Name + "." + key] = value;
