@@ -29,6 +29,8 @@ namespace W3D3Server
 			builder.Services.AddScoped<Settings>();
 			builder.Services.AddScoped<ExecQuery>();
 			builder.Services.AddScoped<Core>();
+			builder.Services.AddScoped<DocumentCtrl>();
+			builder.Services.AddScoped<DocumentForm>();
 
 			WebApplication app = builder.Build();
 			Sessions sessions = app.Services.GetRequiredService<Sessions>();
@@ -54,6 +56,8 @@ namespace W3D3Server
 			Map<Settings>(app, "SGDII/Settings");
 			Map<ExecQuery>(app, "W3D3sb/ExecQuery");
 			Map<Core>(app, "W3D3nose/Core");
+			Map<DocumentCtrl>(app, "W3D3Core/DocumentCtrl");
+			Map<DocumentForm>(app, "VELLELIX_Registrator/DocumentForm");
 			Console.WriteLine("W3D3 server stand-in: seed " + seed + ", system id " + store.SystemId);
 			app.Run();
 		}
