@@ -80,19 +80,44 @@ namespace BELTEZO.BrivaVia
 		/// </summary>
 		public void Upload(string filepath, int docref)
 		{
-			if (!InitWorkSpaceServer())
-			{
-				MessageBox.Show("Det gick inte att logga in för att spara filen " + Path.GetFileName(filepath) + ".");
-				return;
-			}
+			Send(filepath, docref, false);
+		}
+
+		/// <summary>
+		/// Sends the content of the work document docref, which the caller has just created.
+		/// </summary>
+		public void UploadWorkDoc(string filepath, int caseref, int docref)
+		{
+			Send(filepath, docref, true);
+		}
+
+		/// <summary>
+		/// One upload, tried once more in a new session when the service throws. A refused login
+		/// or a second failure is reported; the filing goes on with the next file.
+		/// </summary>
+		private void Send(string filepath, int docref, bool workdoc)
+		{
 			try
 			{
-				int fileref = WorkSpaceServer.Create(docref, 0, Path.GetFileName(filepath));
-				if (WorkSpaceServer.UploadFileBegin() == 1)
+				if (InitWorkSpaceServer())
 				{
-					SendParts(filepath, false);
-					WorkSpaceServer.UploadFileEnd(fileref);
+					try
+					{
+						SendFile(filepath, docref, workdoc);
+						return;
+					}
+					catch
+					{
+						bInitiated = false;
+						// handle excepton, try again
+						if (InitWorkSpaceServer())
+						{
+							SendFile(filepath, docref, workdoc);
+							return;
+						}
+					}
 				}
+				MessageBox.Show("Det gick inte att logga in för att spara filen " + Path.GetFileName(filepath) + ".");
 			}
 			catch (Exception ex)
 			{
@@ -102,16 +127,12 @@ namespace BELTEZO.BrivaVia
 		}
 
 		/// <summary>
-		/// Sends the content of the work document docref, which the caller has just created.
+		/// A registered document gets a new file (Create) whose content follows; a work document
+		/// takes the content as its first version. Only 1 from UploadWorkdocumentEnd means saved.
 		/// </summary>
-		public void UploadWorkDoc(string filepath, int caseref, int docref)
+		private void SendFile(string filepath, int docref, bool workdoc)
 		{
-			if (!InitWorkSpaceServer())
-			{
-				MessageBox.Show("Det gick inte att logga in för att spara filen " + Path.GetFileName(filepath) + ".");
-				return;
-			}
-			try
+			if (workdoc)
 			{
 				if (WorkSpaceServer.UploadWorkdocumentBegin() == 1)
 				{
@@ -120,10 +141,14 @@ namespace BELTEZO.BrivaVia
 						MessageBox.Show("Arbetsdokumentet " + Path.GetFileName(filepath) + " kunde inte sparas.");
 				}
 			}
-			catch (Exception ex)
+			else
 			{
-				bInitiated = false;
-				MessageBox.Show(ex.Message + "\n\nArbetsdokumentet " + Path.GetFileName(filepath) + " kunde inte sparas.");
+				int fileref = WorkSpaceServer.Create(docref, 0, Path.GetFileName(filepath));
+				if (WorkSpaceServer.UploadFileBegin() == 1)
+				{
+					SendParts(filepath, false);
+					WorkSpaceServer.UploadFileEnd(fileref);
+				}
 			}
 		}
 
