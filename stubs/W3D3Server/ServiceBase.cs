@@ -78,6 +78,18 @@ namespace W3D3Server
 			return d;
 		}
 
+		// A person's address-book columns.
+		protected static Row PersonRow(Person p)
+		{
+			return new Row
+			{
+				["c_rowid"] = p.RowId, ["c_name"] = p.Name, ["c_organization"] = p.Organization, ["c_postaddr"] = p.PostAddr,
+				["c_postaddr2"] = p.PostAddr2, ["c_postno"] = p.PostNo, ["c_city"] = p.City, ["c_country"] = p.Country,
+				["c_phone"] = p.Phone, ["c_cellular"] = p.Cellular, ["c_fax"] = p.Fax, ["c_email"] = p.Email,
+				["c_gender"] = p.Gender, ["c_id"] = p.Id, ["c_description"] = p.Description, ["c_type"] = p.Type
+			};
+		}
+
 		protected void Keep(string key, object value)
 		{
 			Session.Items[GetType().Name + "." + key] = value;
