@@ -31,6 +31,8 @@ namespace W3D3Server
 			builder.Services.AddScoped<Core>();
 			builder.Services.AddScoped<DocumentCtrl>();
 			builder.Services.AddScoped<DocumentForm>();
+			builder.Services.AddScoped<FindPerson>();
+			builder.Services.AddScoped<PersonForm>();
 
 			WebApplication app = builder.Build();
 			Sessions sessions = app.Services.GetRequiredService<Sessions>();
@@ -58,6 +60,8 @@ namespace W3D3Server
 			Map<Core>(app, "W3D3nose/Core");
 			Map<DocumentCtrl>(app, "W3D3Core/DocumentCtrl");
 			Map<DocumentForm>(app, "VELLELIX_Registrator/DocumentForm");
+			Map<FindPerson>(app, "W3D3System_1/FindPerson");
+			Map<PersonForm>(app, "VELLELIX_Registrator/PersonForm");
 			Console.WriteLine("W3D3 server stand-in: seed " + seed + ", system id " + store.SystemId);
 			app.Run();
 		}
