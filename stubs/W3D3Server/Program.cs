@@ -33,6 +33,9 @@ namespace W3D3Server
 			builder.Services.AddScoped<DocumentForm>();
 			builder.Services.AddScoped<FindPerson>();
 			builder.Services.AddScoped<PersonForm>();
+			builder.Services.AddScoped<PersonService>();
+			builder.Services.AddScoped<CaseForm>();
+			builder.Services.AddScoped<MeetingService>();
 
 			WebApplication app = builder.Build();
 			Sessions sessions = app.Services.GetRequiredService<Sessions>();
@@ -62,6 +65,9 @@ namespace W3D3Server
 			Map<DocumentForm>(app, "VELLELIX_Registrator/DocumentForm");
 			Map<FindPerson>(app, "W3D3System_1/FindPerson");
 			Map<PersonForm>(app, "VELLELIX_Registrator/PersonForm");
+			Map<PersonService>(app, "W3D3System_4/Person");
+			Map<CaseForm>(app, "VELLELIX_Registrator/CaseForm");
+			Map<MeetingService>(app, "W3D3Meeting/Meeting");
 			Console.WriteLine("W3D3 server stand-in: seed " + seed + ", system id " + store.SystemId);
 			app.Run();
 		}
