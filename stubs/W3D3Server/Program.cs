@@ -36,6 +36,7 @@ namespace W3D3Server
 			builder.Services.AddScoped<PersonService>();
 			builder.Services.AddScoped<CaseForm>();
 			builder.Services.AddScoped<MeetingService>();
+			builder.Services.AddScoped<BoardService>();
 
 			WebApplication app = builder.Build();
 			Sessions sessions = app.Services.GetRequiredService<Sessions>();
@@ -68,6 +69,7 @@ namespace W3D3Server
 			Map<PersonService>(app, "W3D3System_4/Person");
 			Map<CaseForm>(app, "VELLELIX_Registrator/CaseForm");
 			Map<MeetingService>(app, "W3D3Meeting/Meeting");
+			Map<BoardService>(app, "W3D3Board/Board");
 			Console.WriteLine("W3D3 server stand-in: seed " + seed + ", system id " + store.SystemId);
 			app.Run();
 		}

@@ -173,7 +173,7 @@ namespace W3D3Server
 		}
 
 		// Dates come in the client's short date format, maybe with a time.
-		private static DateTime ParseDate(string text)
+		public static DateTime ParseDate(string text)
 		{
 			DateTime date;
 			foreach (string culture in new[] { "", "sv-SE", "en-US", "en-GB", "de-DE" })
