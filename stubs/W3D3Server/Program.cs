@@ -7,6 +7,7 @@ using System.Threading;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging;
 using SoapCore;
 
 namespace W3D3Server
@@ -16,6 +17,7 @@ namespace W3D3Server
 		public static void Main(string[] args)
 		{
 			WebApplicationBuilder builder = WebApplication.CreateBuilder(args);
+			builder.Logging.AddFilter("Microsoft.AspNetCore", LogLevel.Warning);
 			string seed = builder.Configuration["seed"] ?? System.IO.Path.Combine(AppContext.BaseDirectory, "seed.json");
 			Store store = Store.Load(seed);
 			builder.Services.AddSingleton(store);
