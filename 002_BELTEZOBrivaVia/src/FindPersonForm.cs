@@ -123,7 +123,7 @@ namespace BELTEZO.BrivaVia
                         dttable.Columns.Add("c_phone");
                         for (int i = 1; i <= nrfound; i++)
                         {
-                            String rowid = oForm.FetchPersonField(i, "c_rowid");
+                            String rowid = oForm.FetchEmailField(i, "c_rowid");
                             String name = oForm.FetchEmailField(i, "c_name");
                             String email = oForm.FetchEmailField(i, "c_email");
                             String organization = oForm.FetchEmailField(i, "c_organization");
