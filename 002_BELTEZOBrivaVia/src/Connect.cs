@@ -632,10 +632,7 @@ namespace BELTEZO.BrivaVia
 
                                                 string information = dlg.GetInformation();
                                                 docctrl.SetDescription(diaryref, docref, information);
-                                                // The insertion date always comes from the mail's
-                                                // received time, even when the user typed another
-                                                // date for the document date.
-                                                docctrl.SetInsDate(diaryref, docref, mlItem.ReceivedTime.ToString());
+                                                docctrl.SetInsDate(diaryref, docref, dateTime.ToString());
                                                 int doctyperef = dlg.GetDoctypeRef();
                                                 if (doctyperef > 0)
                                                     docctrl.SetDocumentType(diaryref, docref, doctyperef);
@@ -672,7 +669,7 @@ namespace BELTEZO.BrivaVia
                                                         fileToUpload = tmpDir + "\\Meddelande.txt";
                                                         mlItem.SaveAs(fileToUpload, Outlook.OlSaveAsType.olTXT);
                                                     }
-                                                    if (mlItem.BodyFormat == Outlook.OlBodyFormat.olFormatRichText)
+                                                    else if (mlItem.BodyFormat == Outlook.OlBodyFormat.olFormatRichText)
                                                     {
                                                         fileToUpload = tmpDir + "\\Meddelande.rtf";
                                                         mlItem.SaveAs(fileToUpload, Outlook.OlSaveAsType.olRTF);
