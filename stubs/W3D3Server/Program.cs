@@ -18,7 +18,7 @@ namespace W3D3Server
 		{
 			WebApplicationBuilder builder = WebApplication.CreateBuilder(args);
 			builder.Logging.AddFilter("Microsoft.AspNetCore", LogLevel.Warning);
-			string seed = builder.Configuration["seed"] ?? System.IO.Path.Combine(AppContext.BaseDirectory, "seed.json");
+			string seed = builder.Configuration["seed"] ?? Path.Combine(AppContext.BaseDirectory, "seed.json");
 			Store store = Store.Load(seed);
 			builder.Services.AddSingleton(store);
 			builder.Services.AddSingleton<Sessions>();
