@@ -1,8 +1,9 @@
+extern alias wsc;
 using System;
 using System.IO;
 using System.Reflection;
 using System.Runtime.Serialization;
-using BELTEZO.W3D3WorkSpaceClientWS;
+using wsc::BELTEZO.W3D3WorkSpaceClientWS;
 using Xunit;
 
 namespace Enterprise.Tests.WorkSpaceClient
