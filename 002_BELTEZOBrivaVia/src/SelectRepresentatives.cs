@@ -356,8 +356,12 @@ namespace BELTEZO.BrivaVia
 								"AND c_organization LIKE '*"+EscapeLikeValue(txtOrganization.Text)+"*'";
 							dataGridReps.DataSource = dv;
 
-							dataGridReps.Expand(-1);
-							dataGridReps.NavigateTo(0,"result");					
+							// Mono's DataGrid has no child list "result" for a DataView source and throws here.
+							if(Environment.OSVersion.Platform != PlatformID.Unix)
+							{
+								dataGridReps.Expand(-1);
+								dataGridReps.NavigateTo(0,"result");					
+							}
 							dataGridReps.ReadOnly = true;
 						}
 					}
@@ -428,8 +432,12 @@ namespace BELTEZO.BrivaVia
 								"AND c_organization LIKE '*"+EscapeLikeValue(txtOrganization.Text)+"*'";
 							dataGridReps.DataSource = dv;
 
-							dataGridReps.Expand(-1);
-							dataGridReps.NavigateTo(0,"result");					
+							// Mono's DataGrid has no child list "result" for a DataView source and throws here.
+							if(Environment.OSVersion.Platform != PlatformID.Unix)
+							{
+								dataGridReps.Expand(-1);
+								dataGridReps.NavigateTo(0,"result");					
+							}
 							dataGridReps.ReadOnly = true;
 						}
 					}
@@ -483,8 +491,12 @@ namespace BELTEZO.BrivaVia
 											"AND c_organization LIKE '*"+EscapeLikeValue(txtOrganization.Text)+"*'";
 							dataGridReps.DataSource = dv;
 
-							dataGridReps.Expand(-1);
-							dataGridReps.NavigateTo(0,"result");					
+							// Mono's DataGrid has no child list "result" for a DataView source and throws here.
+							if(Environment.OSVersion.Platform != PlatformID.Unix)
+							{
+								dataGridReps.Expand(-1);
+								dataGridReps.NavigateTo(0,"result");					
+							}
 							dataGridReps.ReadOnly = true;
 						}
 					}
@@ -557,8 +569,12 @@ namespace BELTEZO.BrivaVia
 							}
 							dataGridReps.DataSource = dt.DefaultView;
 
-							dataGridReps.Expand(-1);
-							dataGridReps.NavigateTo(0,"result");					
+							// Mono's DataGrid has no child list "result" for a DataView source and throws here.
+							if(Environment.OSVersion.Platform != PlatformID.Unix)
+							{
+								dataGridReps.Expand(-1);
+								dataGridReps.NavigateTo(0,"result");					
+							}
 							dataGridReps.ReadOnly = true;
 						}
 					}
@@ -1197,7 +1213,7 @@ namespace BELTEZO.BrivaVia
 				{
 					// The grid indexer reads by position in the column styles added in
 					// SetTableStyle, not by name. Column 0 is name, 1 and 2 the two address lines,
-					// 3 zip, 4 city, 5 country, 6 organization, 7 email, 8 phone, 9 fax, 10 mobile
+					// 3 zip, 4 city, 5 country, 6 organization, 7 email, 8 phone, 9 mobile, 10 fax
 					// and 11 role. Reordering the styles changes what lands in each exported
 					// field. Columns with width 0 are hidden in the grid but still hold values
 					// here.
@@ -1211,8 +1227,8 @@ namespace BELTEZO.BrivaVia
 					if(chkOrganization.Checked) strPostTest += "\t" + dataGridReps[i,6] ;
 					if(chkEmail.Checked) strPostTest += "\t" + dataGridReps[i,7];
 					if(chkPhone.Checked) strPostTest += "\t" + dataGridReps[i,8];
-					if(chkFax.Checked) strPostTest += "\t" + dataGridReps[i,9] ;
-					if(chkMobil.Checked) strPostTest += "\t" +  dataGridReps[i,10];
+					if(chkFax.Checked) strPostTest += "\t" + dataGridReps[i,10] ;
+					if(chkMobil.Checked) strPostTest += "\t" +  dataGridReps[i,9];
 					// Only the representative tables carry a "bm.c_role" column, so column 11 is
 					// read only in that mode. The matching header at the earlier role check keeps
 					// the header and each row at the same field count.
