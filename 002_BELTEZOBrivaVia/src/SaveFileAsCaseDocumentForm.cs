@@ -807,8 +807,12 @@ namespace BELTEZO.BrivaVia
                         dataGridCase.DataSource = dt;
 						// Expand(-1) expands all rows, and NavigateTo opens the "result" table so
 						// rows show directly.
+						// Mono's DataGrid has no child list "result" for a DataTable source and throws here.
+						if (Environment.OSVersion.Platform != PlatformID.Unix)
+						{
 						dataGridCase.Expand(-1);
 						dataGridCase.NavigateTo(0, "result" );
+						}
 						dataGridCase.ReadOnly = true;	
                     }
                     else
