@@ -260,10 +260,14 @@ namespace BELTEZO.BrivaVia
 				// Set the DataSource for the Datagrid to the DataTable
 				dataGridCase.DataSource = view;
 
+				// Mono's DataGrid has no child list "result" for a DataView source and throws here.
+				if (Environment.OSVersion.Platform != PlatformID.Unix)
+				{
 				// Perform navigation.
                 dataGridCase.NavigateTo(0, "result");
 				// Make selected row visible
 				dataGridCase.Expand(-1);
+				}
 				dataGridCase.ReadOnly = true;
 
 			}

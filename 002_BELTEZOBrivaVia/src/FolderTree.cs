@@ -16,6 +16,21 @@ namespace BELTEZO.BrivaVia
         private string m_sysid = "";
         private string m_userid = "";
         private string m_password = "";
+        // Mono destroys a modal dialog's handles as ShowDialog returns, and its TreeView then
+        // forgets the selected node that the dialog's owner reads next; the node is kept over that.
+        private TreeNode m_selectedNode;
+
+        public new TreeNode SelectedNode
+        {
+            get { return IsHandleCreated ? base.SelectedNode : m_selectedNode; }
+            set { base.SelectedNode = value; m_selectedNode = value; }
+        }
+
+        protected override void OnHandleDestroyed(EventArgs e)
+        {
+            m_selectedNode = base.SelectedNode;
+            base.OnHandleDestroyed(e);
+        }
 
         public FolderTree()
         {

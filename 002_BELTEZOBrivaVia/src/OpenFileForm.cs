@@ -521,9 +521,13 @@ namespace BELTEZO.BrivaVia
 					{
 						dataGridDoc.DataSource = DocumentDT;
 						// Expand and NavigateTo open the "result" table directly, so the user does
-						// not see the DataGrid's table-link view.
-						dataGridDoc.Expand(-1);
-						dataGridDoc.NavigateTo(0, "result");
+						// not see the DataGrid's table-link view. Mono's DataGrid has no child list
+						// "result" for a table source and throws here.
+						if (Environment.OSVersion.Platform != PlatformID.Unix)
+						{
+							dataGridDoc.Expand(-1);
+							dataGridDoc.NavigateTo(0, "result");
+						}
 						dataGridDoc.ReadOnly = true;
 					}
 					else

@@ -426,7 +426,8 @@ private void FillCaseSelectionList()
 		dv.RowFilter = "(dno LIKE '*" + searchText + "*' OR subject LIKE '*" + searchText + "*')"; ;
 		this.dataGridCase.DataSource = dv;
 			
-		if (dv.Count > 0)
+		// Mono's DataGrid has no child list "result" for a DataView source and throws here.
+		if (dv.Count > 0 && Environment.OSVersion.Platform != PlatformID.Unix)
 		{
 			this.dataGridCase.NavigateTo(0, "result");
 			this.dataGridCase.Expand(-1);
@@ -447,7 +448,8 @@ private void FillDocGrid()
 		dv.RowFilter = "c_name LIKE '*" + EscapeLikeValue(txtSearchDoc.Text) + "*'"; ;
 		this.dataGridDoc.DataSource = dv;
 			
-		if (dv.Count > 0)
+		// Mono's DataGrid has no child list "result" for a DataView source and throws here.
+		if (dv.Count > 0 && Environment.OSVersion.Platform != PlatformID.Unix)
 		{
 			this.dataGridDoc.NavigateTo(0, "result");
 			this.dataGridDoc.Expand(-1);
