@@ -102,12 +102,12 @@ namespace Enterprise.Tests.WorkSpaceClient
 			return output;
 		}
 
-		// The id of the window with this title, once it is there.
-		private static string Window(string title)
+		// The id of the window with this title (in the window "inside", if given), once it is there.
+		private static string Window(string title, string inside = null)
 		{
 			for (int i = 0; i < 60; i++)
 			{
-				string line = X("xwininfo", "-root -tree").Split('\n').FirstOrDefault(l => l.Contains("\"" + title + "\""));
+				string line = X("xwininfo", (inside == null ? "-root" : "-id " + inside) + " -tree").Split('\n').FirstOrDefault(l => l.Contains("\"" + title + "\""));
 				if (line != null)
 					return line.Trim().Split(' ')[0];
 				Thread.Sleep(500);
@@ -216,7 +216,7 @@ namespace Enterprise.Tests.WorkSpaceClient
 			Assert.NotNull(form);
 			X("xdotool", "mousemove --window " + form + " 120 40 click 1");
 			X("xdotool", "type " + server.Url.Substring("http://".Length));
-			X("xdotool", "mousemove --window " + Window("Nästa >>") + " 10 10 click 1");
+			X("xdotool", "mousemove --window " + Window("Nästa >>", form) + " 10 10 click 1");
 			Assert.NotNull(Window("Logga in i W3D3"));
 			Thread.Sleep(1000);
 			X("xdotool", "type --delay 50 anna");
@@ -231,7 +231,7 @@ namespace Enterprise.Tests.WorkSpaceClient
 			Thread.Sleep(1000);
 			X("xdotool", "key shift+Tab");
 			X("xdotool", "type \"Flera filer\"");
-			X("xdotool", "mousemove --window " + Window("OK") + " 10 10 click 1");
+			X("xdotool", "mousemove --window " + Window("OK", form) + " 10 10 click 1");
 			Assert.True(Ends(p, 60));
 			WorkSpaceServer ws = Session("anna", "anna123");
 			Assert.Equal("Första filen.\n", StoredFile(ws, "w7-a.txt"));
