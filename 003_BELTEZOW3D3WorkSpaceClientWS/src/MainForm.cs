@@ -310,7 +310,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 		private static string CombineInside(string basepath, string name)
 		{
 			string combined = basepath + "\\" + name;
-			// The base path gets a trailing backslash so that a sibling such as "abc2" cannot pass
+			// The base path gets a trailing separator so that a sibling such as "abc2" cannot pass
 			// a prefix test against "abc".
 			string root = Path.GetFullPath(basepath + "\\");
 			if(!root.EndsWith(Path.DirectorySeparatorChar.ToString()))
