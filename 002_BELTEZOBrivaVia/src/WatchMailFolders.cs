@@ -17,6 +17,7 @@ namespace BELTEZO.BrivaVia
 		public const string RegistryPath = "software\\digital diary\\BrivaViaMailFolders";
 
 		private Outlook.Application m_app;
+		private static Outlook.Application s_app;
 		private ArrayList m_folders = new ArrayList();
 
 		private string m_url = "";
@@ -43,6 +44,7 @@ namespace BELTEZO.BrivaVia
 		public WatchMailFolders(Outlook.Application app)
 		{
 			m_app = app;
+			s_app = app;
 		}
 
 		/// <summary>
@@ -126,6 +128,26 @@ namespace BELTEZO.BrivaVia
 				}
 			}
 			Watch(keyname, folder);
+		}
+
+		/// <summary>
+		/// Renames a watched folder in Outlook and in its stored definition; it stays watched.
+		/// </summary>
+		public static void RenameMailWatchFolder(string keyname, string foldername)
+		{
+			RegistryKey fkey = Registry.CurrentUser.OpenSubKey(RegistryPath + "\\" + keyname, true);
+			if (fkey == null)
+				return;
+			try
+			{
+				Outlook.MAPIFolder folder = s_app.Session.GetFolderFromID(fkey.GetValue("EntryID", "").ToString(), fkey.GetValue("StoreID", "").ToString());
+				folder.Name = foldername;
+				fkey.SetValue("Name", foldername);
+			}
+			finally
+			{
+				fkey.Close();
+			}
 		}
 
 		private void Watch(string keyname, Outlook.MAPIFolder folder)

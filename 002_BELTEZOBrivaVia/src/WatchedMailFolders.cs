@@ -11,8 +11,8 @@ using Microsoft.Win32;
 namespace BELTEZO.BrivaVia
 {
 	/// <summary>
-	/// Lists the watched mail folders stored by WatchMailFolders. A folder can be removed from
-	/// the watch; the Outlook folder itself and its mails are kept.
+	/// Lists the watched mail folders stored by WatchMailFolders. A folder can be renamed, or
+	/// removed from the watch; the Outlook folder itself and its mails are kept.
 	/// </summary>
 	public class WatchedMailFolders : System.Windows.Forms.Form
 	{
@@ -21,6 +21,8 @@ namespace BELTEZO.BrivaVia
 		private System.Windows.Forms.ColumnHeader colDescription;
 		private System.Windows.Forms.ColumnHeader colUrl;
 		private System.Windows.Forms.ColumnHeader colUser;
+		private System.Windows.Forms.TextBox txtName;
+		private System.Windows.Forms.Button btChange;
 		private System.Windows.Forms.Button btRemove;
 		private System.Windows.Forms.Button Closebutton;
 		/// <summary>
@@ -87,6 +89,8 @@ namespace BELTEZO.BrivaVia
 			this.colDescription = new System.Windows.Forms.ColumnHeader();
 			this.colUrl = new System.Windows.Forms.ColumnHeader();
 			this.colUser = new System.Windows.Forms.ColumnHeader();
+			this.txtName = new System.Windows.Forms.TextBox();
+			this.btChange = new System.Windows.Forms.Button();
 			this.btRemove = new System.Windows.Forms.Button();
 			this.Closebutton = new System.Windows.Forms.Button();
 			this.SuspendLayout();
@@ -106,6 +110,7 @@ namespace BELTEZO.BrivaVia
 			this.lstFolders.Size = new System.Drawing.Size(560, 220);
 			this.lstFolders.TabIndex = 0;
 			this.lstFolders.View = System.Windows.Forms.View.Details;
+			this.lstFolders.SelectedIndexChanged += new System.EventHandler(this.lstFolders_SelectedIndexChanged);
 			// 
 			// colName
 			// 
@@ -127,13 +132,30 @@ namespace BELTEZO.BrivaVia
 			this.colUser.Text = "Användare";
 			this.colUser.Width = 76;
 			// 
+			// txtName
+			// 
+			this.txtName.Location = new System.Drawing.Point(8, 238);
+			this.txtName.Name = "txtName";
+			this.txtName.Size = new System.Drawing.Size(256, 20);
+			this.txtName.TabIndex = 1;
+			// 
+			// btChange
+			// 
+			this.btChange.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.btChange.Location = new System.Drawing.Point(272, 236);
+			this.btChange.Name = "btChange";
+			this.btChange.Size = new System.Drawing.Size(96, 24);
+			this.btChange.TabIndex = 2;
+			this.btChange.Text = "Byt namn";
+			this.btChange.Click += new System.EventHandler(this.btChange_Click);
+			// 
 			// btRemove
 			// 
 			this.btRemove.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			this.btRemove.Location = new System.Drawing.Point(372, 236);
 			this.btRemove.Name = "btRemove";
 			this.btRemove.Size = new System.Drawing.Size(96, 24);
-			this.btRemove.TabIndex = 1;
+			this.btRemove.TabIndex = 3;
 			this.btRemove.Text = "Ta bort";
 			this.btRemove.Click += new System.EventHandler(this.btRemove_Click);
 			// 
@@ -144,7 +166,7 @@ namespace BELTEZO.BrivaVia
 			this.Closebutton.Location = new System.Drawing.Point(472, 236);
 			this.Closebutton.Name = "Closebutton";
 			this.Closebutton.Size = new System.Drawing.Size(96, 24);
-			this.Closebutton.TabIndex = 2;
+			this.Closebutton.TabIndex = 4;
 			this.Closebutton.Text = "Stäng";
 			// 
 			// WatchedMailFolders
@@ -154,6 +176,8 @@ namespace BELTEZO.BrivaVia
 			this.ClientSize = new System.Drawing.Size(576, 270);
 			this.Controls.Add(this.Closebutton);
 			this.Controls.Add(this.btRemove);
+			this.Controls.Add(this.btChange);
+			this.Controls.Add(this.txtName);
 			this.Controls.Add(this.lstFolders);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.MaximizeBox = false;
@@ -167,6 +191,33 @@ namespace BELTEZO.BrivaVia
 		#endregion
 
 		#region Event handlers
+		private void lstFolders_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			if (lstFolders.SelectedItems.Count == 1)
+				txtName.Text = lstFolders.SelectedItems[0].Text;
+		}
+
+		/// <summary>
+		/// Gives the selected folder the name in the box, in Outlook and in its definition.
+		/// </summary>
+		private void btChange_Click(object sender, System.EventArgs e)
+		{
+			if (lstFolders.SelectedItems.Count != 1)
+			{
+				MessageBox.Show("Du måste välja en mapp i listan");
+				return;
+			}
+			try
+			{
+				WatchMailFolders.RenameMailWatchFolder(lstFolders.SelectedItems[0].Tag.ToString(), txtName.Text);
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
+			FillFolderList();
+		}
+
 		private void btRemove_Click(object sender, System.EventArgs e)
 		{
 			if (lstFolders.SelectedItems.Count != 1)

@@ -202,8 +202,8 @@ namespace Microsoft.Office.Interop.Outlook
 
     /// <summary>
     /// A mail folder. A folder kept on disk is a directory: its mails are files there, its
-    /// sub-folders sub-directories, its EntryID and description are in the files ".entryid" and
-    /// ".description".
+    /// sub-folders sub-directories (a "/" in the name is "%2F" in the directory's), its EntryID and
+    /// description are in the files ".entryid" and ".description".
     /// </summary>
     public class MAPIFolder
     {
@@ -243,7 +243,7 @@ namespace Microsoft.Office.Interop.Outlook
             string[] subdirectories = System.IO.Directory.GetDirectories(directory);
             Array.Sort(subdirectories, StringComparer.Ordinal);
             foreach (string subdirectory in subdirectories)
-                Folders.Insert(new MAPIFolder(session, this, System.IO.Path.GetFileName(subdirectory), null, true));
+                Folders.Insert(new MAPIFolder(session, this, System.IO.Path.GetFileName(subdirectory).Replace("%2F", "/"), null, true));
         }
 
         /// <summary>The folder's directory, or null for a folder kept in memory.</summary>
@@ -253,7 +253,7 @@ namespace Microsoft.Office.Interop.Outlook
             {
                 if (storeDirectory != null)
                     return storeDirectory;
-                return onDisk ? System.IO.Path.Combine(((MAPIFolder)Parent).Directory, name) : null;
+                return onDisk ? System.IO.Path.Combine(((MAPIFolder)Parent).Directory, name.Replace("/", "%2F")) : null;
             }
         }
 
