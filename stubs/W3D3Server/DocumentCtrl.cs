@@ -1,6 +1,7 @@
 // Stand-in for the W3D3 web-service server: W3D3Core/DocumentCtrl.asmx, registering a document in a
 // diary (its files come through W3D3WorkSpaceServer2) and setting its case, description, date,
 // type, status and person.
+using System.Linq;
 using System.ServiceModel;
 using Microsoft.AspNetCore.Http;
 
@@ -17,11 +18,11 @@ namespace W3D3Server
 			return Login(userid, password, systemid);
 		}
 
-		// The new document's ref; 0 when the user may not use the diary.
+		// The new document's ref; 0 when the user may not use the diary or only read it.
 		[OperationContract]
 		public int Create(int diaryref, string name, string sender, string direction, int @internal)
 		{
-			if (!store.MayUse(User, diaryref))
+			if (!store.MayUse(User, diaryref) || User.ReadOnly.Contains(diaryref))
 				return 0;
 			Document d = store.NewDocument(diaryref, name);
 			d.Sender = sender ?? "";

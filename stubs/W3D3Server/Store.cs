@@ -18,6 +18,8 @@ namespace W3D3Server
 		public int DefaultDiary;
 		public int[] Diaries = new int[0];
 		public int[] Registrator = new int[0];
+		// Diaries the user may search and read but register no document in.
+		public int[] ReadOnly = new int[0];
 	}
 
 	public class Diary
