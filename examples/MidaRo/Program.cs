@@ -3,12 +3,14 @@ using System.Data;
 using MidaRo;
 using MidaRo.W3D3core;
 using MidaRo.w3d3sb;
+using BELTEZO.BrivaVia.W3D3nose;
 
 namespace MidaRoExample
 {
 	/// <summary>
-	/// Queues a search and a few document and case commands for one diary, and prints the batch.
-	/// Usage: MidaRoExample.exe [user] [password] [sysid] [diaryref]
+	/// Queues a search and a few document and case commands for one diary, and prints the batch;
+	/// given a server URL, runs the search on the server's Core service and prints its hits.
+	/// Usage: MidaRoExample.exe [user] [password] [sysid] [diaryref] [url]
 	/// </summary>
 	class Program
 	{
@@ -18,15 +20,29 @@ namespace MidaRoExample
 			string password = args.Length > 1 ? args[1] : "";
 			string sysid = args.Length > 2 ? args[2] : "W3D3-1";
 			int diaryref = args.Length > 3 ? Convert.ToInt32(args[3]) : 1;
+			string url = args.Length > 4 ? args[4] : null;
 
 			ProxyData data = new ProxyData(user, password, sysid);
 			ExecQuery query = new ExecQuery(data, diaryref);
 			query.Prepare("250");
-			query.AddRowEx("", "default", "v_sb_query_case", "a_dno", "text_contains", "2026", "");
+			query.AddRowEx("", "default", "v_sb_query_case", "a_dno", "text_contains", "2024", "");
 			query.AddColEx("default", "v_sb_query_case", "a_dno", "");
 			query.AddColEx("default", "v_sb_query_case", "a_subject", "");
 			query.Execute();
 			int hits = query.Fetch();
+			if (url != null)
+			{
+				// Core answers one table per Fetch, named by the index Fetch returned.
+				Core core = new Core();
+				core.Url = url + "/Webservices/W3D3nose/Core.asmx";
+				DataTable table = core.Run(data.dataSet).Tables[hits.ToString()];
+				foreach (DataColumn column in table.Columns)
+					Console.Write("{0}\t", column.ColumnName);
+				Console.WriteLine();
+				foreach (DataRow row in table.Rows)
+					Console.WriteLine(string.Join("\t", row.ItemArray));
+				return;
+			}
 
 			DocumentCtrl doc = new DocumentCtrl(data, diaryref);
 			doc.UseDocumentRef(1);
