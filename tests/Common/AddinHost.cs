@@ -3,7 +3,10 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Reflection;
 using System.Threading;
+using System.Web.Services.Protocols;
 using System.Windows.Forms;
 using BELTEZO.BrivaVia;
 using Extensibility;
@@ -43,6 +46,16 @@ namespace Enterprise.Tests.Common
 		{
 			Directory.CreateDirectory(Work);
 			ClearRegistry();
+			// As in a new host process: no ws* wrapper holds a proxy, a session cookie or its last user.
+			foreach (Type t in typeof(Connect).Assembly.GetTypes().Where(t => !t.ContainsGenericParameters))
+				foreach (FieldInfo f in t.GetFields(BindingFlags.Static | BindingFlags.NonPublic))
+				{
+					if (f.Name == "current_userid")
+						f.SetValue(null, "");
+					else if (typeof(SoapHttpClientProtocol).IsAssignableFrom(f.FieldType) || f.FieldType == typeof(CookieContainer))
+						f.SetValue(null, null);
+				}
+			ForgetSessions();
 			string recorder = Path.Combine(Work, "client");
 			File.WriteAllText(recorder, "#!/bin/sh\nprintf '%s\\n' \"$@\" > \"" + Path.Combine(Work, "launch") + ".tmp\"\nmv \"" + Path.Combine(Work, "launch") + ".tmp\" \"" + Path.Combine(Work, "launch") + "\"\n");
 			Process.Start("chmod", "+x \"" + recorder + "\"").WaitForExit();
@@ -142,7 +155,7 @@ namespace Enterprise.Tests.Common
 		// A message box's text (Mono's message box draws it from a field).
 		private static string Message(Form f)
 		{
-			var field = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+			var field = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
 			return field != null ? (string)field.GetValue(f) : "";
 		}
 
@@ -193,6 +206,16 @@ namespace Enterprise.Tests.Common
 		private static string PasswordKey(string url)
 		{
 			return @"Software\Digital Diary\W3D3WorkSpaceClient\" + url;
+		}
+
+		// A newly loaded add-in: no ws* wrapper keeps the proxy, user and session of an earlier test.
+		private static void ForgetSessions()
+		{
+			foreach (Type type in typeof(Connect).Assembly.GetTypes().Where(t => t.Name.StartsWith("ws")))
+				foreach (System.Reflection.FieldInfo field in type.GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic))
+					if (!field.FieldType.IsValueType)
+						field.SetValue(null, field.FieldType == typeof(string) ? "" : null);
+			theCookie.RenewCookieContainer();
 		}
 
 		// The add-in's key left empty, as an installation leaves it (Connect writes only into an existing key).
