@@ -55,7 +55,6 @@ namespace Enterprise.Tests.Common
 					else if (typeof(SoapHttpClientProtocol).IsAssignableFrom(f.FieldType) || f.FieldType == typeof(CookieContainer))
 						f.SetValue(null, null);
 				}
-			ForgetSessions();
 			string recorder = Path.Combine(Work, "client");
 			File.WriteAllText(recorder, "#!/bin/sh\nprintf '%s\\n' \"$@\" > \"" + Path.Combine(Work, "launch") + ".tmp\"\nmv \"" + Path.Combine(Work, "launch") + ".tmp\" \"" + Path.Combine(Work, "launch") + "\"\n");
 			Process.Start("chmod", "+x \"" + recorder + "\"").WaitForExit();
@@ -206,16 +205,6 @@ namespace Enterprise.Tests.Common
 		private static string PasswordKey(string url)
 		{
 			return @"Software\Digital Diary\W3D3WorkSpaceClient\" + url;
-		}
-
-		// A newly loaded add-in: no ws* wrapper keeps the proxy, user and session of an earlier test.
-		private static void ForgetSessions()
-		{
-			foreach (Type type in typeof(Connect).Assembly.GetTypes().Where(t => t.Name.StartsWith("ws")))
-				foreach (System.Reflection.FieldInfo field in type.GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic))
-					if (!field.FieldType.IsValueType)
-						field.SetValue(null, field.FieldType == typeof(string) ? "" : null);
-			theCookie.RenewCookieContainer();
 		}
 
 		// The add-in's key left empty, as an installation leaves it (Connect writes only into an existing key).
