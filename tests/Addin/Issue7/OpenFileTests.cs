@@ -34,6 +34,8 @@ namespace Enterprise.Tests.Addin.Issue7
 					((DateTimePicker)c).Value = (DateTime)fields[i + 1];
 				else if (c is CheckBox)
 					((CheckBox)c).Checked = (bool)fields[i + 1];
+				else if (c is ComboBox)
+					((ComboBox)c).SelectedIndex = ((ComboBox)c).FindStringExact((string)fields[i + 1]);
 				else
 					c.Text = (string)fields[i + 1];
 			}
@@ -68,7 +70,8 @@ namespace Enterprise.Tests.Addin.Issue7
 			}
 		}
 
-		// Each criterion narrows the search, on either path; discarded cases only when asked for; no hits.
+		// Each criterion narrows the search, on either path; discarded cases only when asked for; no hits;
+		// another series.
 		[Theory]
 		[InlineData(false)]
 		[InlineData(true)]
@@ -91,6 +94,7 @@ namespace Enterprise.Tests.Addin.Issue7
 					Assert.Equal(new[] { "budget.csv" }, Search(f, "txtCounterpartemail", "", "txtOfficial", "bertil"));
 					Assert.Equal(new[] { "forfragan.txt", "planbeskrivning.doc", "yttrande.txt" }, Search(f, "txtOfficial", "", "txtSubject", "hamn"));
 					Assert.Equal(new[] { "budget.csv" }, Search(f, "txtSubject", "", "txtSearchCase", "BUDGET"));
+					Assert.Equal(new[] { "ansokan.txt" }, Search(f, "txtSearchCase", "", "cbSeries", "Byggnadsnämnden"));
 					AddinHost.Press(f, "Cancelbutton");
 				});
 				host.Click("Öppna dokument...");
