@@ -218,6 +218,9 @@ namespace W3D3Server
 				case "v_sb_query_case.a_case_type": return c == null ? "" : c.CaseType;
 				case "v_sb_query_document.a_number": return d == null ? "" : d.Number;
 				case "v_sb_query_document.a_name": return d == null ? "" : d.Name;
+				case "v_sb_query_document.a_description": return d == null ? "" : d.Description;
+				case "v_sb_query_document.a_document_type_ref": return d == null ? 0 : d.DocType;
+				case "v_sb_query_document.a_document_status_ref": return d == null ? 0 : d.DocStatus;
 				case "v_sb_query_file.a_name": return f == null ? "" : f.Name;
 				case "v_sb_query_counterpart.a_name": return p == null ? "" : p.Name;
 				case "v_sb_query_counterpart.a_email": return p == null ? "" : p.Email;
