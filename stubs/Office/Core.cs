@@ -67,11 +67,6 @@ namespace Microsoft.Office.Core
             Add("Standard", MsoBarPosition.msoBarTop, false, false).Visible = true;
         }
 
-        public int Count
-        {
-            get { return bars.Count; }
-        }
-
         public CommandBar ActiveMenuBar
         {
             get { return bars.Find(b => b.IsMenuBar); }
@@ -96,8 +91,7 @@ namespace Microsoft.Office.Core
         public CommandBar Add(object Name, object Position, object MenuBar, object Temporary)
         {
             string name = Arg.Given(Name) ? (string)Name : "Custom " + (bars.Count + 1);
-            MsoBarPosition position = Arg.Given(Position) ? (MsoBarPosition)Convert.ToInt32(Position) : MsoBarPosition.msoBarFloating;
-            CommandBar bar = new CommandBar(this, name, position, Arg.IsTrue(MenuBar), Arg.IsTrue(Temporary));
+            CommandBar bar = new CommandBar(this, name, Arg.IsTrue(MenuBar), Arg.IsTrue(Temporary));
             bars.Add(bar);
             return bar;
         }
@@ -117,14 +111,13 @@ namespace Microsoft.Office.Core
     {
         private readonly CommandBars parent;
 
-        internal CommandBar(CommandBars parent, string name, MsoBarPosition position, bool menuBar, bool temporary)
+        internal CommandBar(CommandBars parent, string name, bool menuBar, bool temporary)
         {
             this.parent = parent;
             Name = name;
-            Position = position;
             IsMenuBar = menuBar;
             Temporary = temporary;
-            Controls = new CommandBarControls(this);
+            Controls = new CommandBarControls();
         }
 
         internal bool IsMenuBar { get; private set; }
@@ -132,8 +125,6 @@ namespace Microsoft.Office.Core
         internal bool Temporary { get; private set; }
 
         public string Name { get; set; }
-
-        public MsoBarPosition Position { get; set; }
 
         /// <summary>A new bar is hidden until the add-in shows it.</summary>
         public bool Visible { get; set; }
@@ -150,39 +141,7 @@ namespace Microsoft.Office.Core
     {
         private readonly List<CommandBarControl> controls = new List<CommandBarControl>();
 
-        internal CommandBarControls(object parent)
-        {
-            Parent = parent;
-        }
-
-        /// <summary>The CommandBar or CommandBarPopup that holds the controls.</summary>
-        public object Parent { get; private set; }
-
-        public int Count
-        {
-            get { return controls.Count; }
-        }
-
-        /// <summary>A control by its 1-based position or by its caption.</summary>
-        public CommandBarControl this[object Index]
-        {
-            get
-            {
-                if (Index is string)
-                {
-                    CommandBarControl control = controls.Find(c => string.Equals(c.Caption, (string)Index, StringComparison.OrdinalIgnoreCase));
-                    if (control == null)
-                        throw new ArgumentException("No control with the caption " + Index);
-                    return control;
-                }
-                return controls[Convert.ToInt32(Index) - 1];
-            }
-        }
-
-        /// <summary>
-        /// Adds a button (the default) or a popup; Before is the 1-based position to insert at.
-        /// Id and Parameter name a built-in control in Office: here only Parameter is kept.
-        /// </summary>
+        /// <summary>Adds a button (the default) or a popup; Before is the 1-based position to insert at.</summary>
         public CommandBarControl Add(object Type, object Id, object Parameter, object Before, object Temporary)
         {
             MsoControlType type = Arg.Given(Type) ? (MsoControlType)Convert.ToInt32(Type) : MsoControlType.msoControlButton;
@@ -191,11 +150,8 @@ namespace Microsoft.Office.Core
                 control = new CommandBarPopup();
             else
                 control = new CommandBarButton();
-            control.Type = type;
             control.Parent = this;
             control.Temporary = Arg.IsTrue(Temporary);
-            if (Arg.Given(Parameter))
-                control.Parameter = Parameter.ToString();
             if (Arg.Given(Before))
                 controls.Insert(Convert.ToInt32(Before) - 1, control);
             else
@@ -221,8 +177,6 @@ namespace Microsoft.Office.Core
             Caption = "";
             Tag = "";
             TooltipText = "";
-            OnAction = "";
-            Parameter = "";
             Visible = true;
             Enabled = true;
         }
@@ -231,39 +185,17 @@ namespace Microsoft.Office.Core
 
         internal bool Temporary { get; set; }
 
-        public MsoControlType Type { get; internal set; }
-
         public string Caption { get; set; }
 
         public string Tag { get; set; }
 
         public string TooltipText { get; set; }
 
-        public string OnAction { get; set; }
-
-        public string Parameter { get; set; }
-
         public bool Visible { get; set; }
 
         public bool Enabled { get; set; }
 
         public bool BeginGroup { get; set; }
-
-        /// <summary>1-based position in the bar or popup that holds the control.</summary>
-        public int Index
-        {
-            get
-            {
-                int i = 1;
-                foreach (CommandBarControl control in Parent)
-                {
-                    if (control == this)
-                        return i;
-                    i++;
-                }
-                return 0;
-            }
-        }
 
         /// <summary>Removes the control from its bar or popup.</summary>
         public void Delete(object Temporary)
@@ -278,7 +210,7 @@ namespace Microsoft.Office.Core
     {
         public CommandBarPopup()
         {
-            Controls = new CommandBarControls(this);
+            Controls = new CommandBarControls();
         }
 
         public CommandBarControls Controls { get; private set; }
@@ -292,8 +224,6 @@ namespace Microsoft.Office.Core
 
         /// <summary>The button's image, as the add-in sets it (an image object).</summary>
         public object Picture { get; set; }
-
-        public object Mask { get; set; }
 
         public event _CommandBarButtonEvents_ClickEventHandler Click;
 

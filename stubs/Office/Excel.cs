@@ -52,16 +52,6 @@ namespace Microsoft.Office.Interop.Excel
 
         internal Workbook Active { get; private set; }
 
-        public int Count
-        {
-            get { return workbooks.Count; }
-        }
-
-        public Workbook this[object Index]
-        {
-            get { return workbooks[Convert.ToInt32(Index) - 1]; }
-        }
-
         public Workbook Open(string Filename, bool ReadOnly = false)
         {
             Workbook workbook = new Workbook(DocumentFile.Open(Filename, ReadOnly));
@@ -83,7 +73,6 @@ namespace Microsoft.Office.Interop.Excel
         internal Workbook(DocumentFile file)
         {
             this.file = file;
-            FileFormat = XlFileFormat.xlWorkbookNormal;
         }
 
         public string Name
@@ -101,8 +90,6 @@ namespace Microsoft.Office.Interop.Excel
             get { return file.ReadOnly; }
         }
 
-        public XlFileFormat FileFormat { get; private set; }
-
         public void Save()
         {
             file.Save();
@@ -113,8 +100,6 @@ namespace Microsoft.Office.Interop.Excel
             object AddToMru, object TextCodepage, object TextVisualLayout, object Local)
         {
             file.SaveAs((string)Filename);
-            if (Arg.Given(FileFormat))
-                this.FileFormat = (XlFileFormat)Convert.ToInt32(FileFormat);
         }
     }
 }

@@ -55,11 +55,6 @@ namespace Microsoft.Office.Interop.Outlook
 
         public NameSpace Session { get; private set; }
 
-        public NameSpace GetNamespace(string Type)
-        {
-            return Session;
-        }
-
         public Explorer ActiveExplorer()
         {
             return explorer;
@@ -144,12 +139,6 @@ namespace Microsoft.Office.Interop.Outlook
                     return found;
             }
             return null;
-        }
-
-        /// <summary>Reads a mail file (as SaveAs olMSG writes it); the mail is in no folder.</summary>
-        public object OpenSharedItem(string Path)
-        {
-            return MailItem.Load(Path, null);
         }
     }
 

@@ -109,26 +109,6 @@ namespace Microsoft.Office.Interop.Outlook
 
         public DateTime ReceivedTime { get; private set; }
 
-        public DateTime SentOn
-        {
-            get { return ReceivedTime; }
-        }
-
-        public string To
-        {
-            get { return Recipients.Names(OlMailRecipientType.olTo); }
-        }
-
-        public string CC
-        {
-            get { return Recipients.Names(OlMailRecipientType.olCC); }
-        }
-
-        public string BCC
-        {
-            get { return Recipients.Names(OlMailRecipientType.olBCC); }
-        }
-
         public Recipients Recipients { get; private set; }
 
         public Attachments Attachments { get; private set; }
@@ -313,17 +293,6 @@ namespace Microsoft.Office.Interop.Outlook
                 recipients.Add(MailAddress.Parse(address, type));
         }
 
-        internal string Names(OlMailRecipientType type)
-        {
-            List<string> names = new List<string>();
-            foreach (Recipient recipient in recipients)
-            {
-                if (recipient.Type == (int)type)
-                    names.Add(recipient.Name);
-            }
-            return string.Join("; ", names.ToArray());
-        }
-
         public IEnumerator GetEnumerator()
         {
             return recipients.ToArray().GetEnumerator();
@@ -399,7 +368,6 @@ namespace Microsoft.Office.Interop.Outlook
         internal void Add(Attachment attachment)
         {
             attachments.Add(attachment);
-            attachment.Index = attachments.Count;
         }
 
         public IEnumerator GetEnumerator()
@@ -419,13 +387,6 @@ namespace Microsoft.Office.Interop.Outlook
         internal byte[] Data { get; private set; }
 
         public string FileName { get; private set; }
-
-        public string DisplayName
-        {
-            get { return FileName; }
-        }
-
-        public int Index { get; internal set; }
 
         public int Size
         {

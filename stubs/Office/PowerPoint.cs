@@ -50,16 +50,6 @@ namespace Microsoft.Office.Interop.PowerPoint
 
         internal Presentation Active { get; private set; }
 
-        public int Count
-        {
-            get { return presentations.Count; }
-        }
-
-        public Presentation this[object Index]
-        {
-            get { return presentations[Convert.ToInt32(Index) - 1]; }
-        }
-
         public Presentation Open(string FileName, MsoTriState ReadOnly = MsoTriState.msoFalse)
         {
             Presentation presentation = new Presentation(DocumentFile.Open(FileName, ReadOnly != MsoTriState.msoFalse));

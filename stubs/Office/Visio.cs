@@ -37,16 +37,6 @@ namespace Microsoft.Office.Interop.Visio
 
         internal Document Active { get; private set; }
 
-        public short Count
-        {
-            get { return (short)documents.Count; }
-        }
-
-        public Document this[object Index]
-        {
-            get { return documents[Convert.ToInt32(Index) - 1]; }
-        }
-
         public Document Open(string FileName)
         {
             Document document = new Document(DocumentFile.Open(FileName, false));

@@ -99,11 +99,6 @@ namespace Microsoft.Office.Interop.Word
             get { return documents.Count; }
         }
 
-        public Document this[object Index]
-        {
-            get { return documents[Convert.ToInt32(Index) - 1]; }
-        }
-
         /// <summary>A new document, unsaved; a template's content is copied into it.</summary>
         public Document Add(ref object Template, ref object NewTemplate, ref object DocumentType, ref object Visible)
         {
@@ -323,7 +318,7 @@ namespace Microsoft.Office.Interop.Word
         }
     }
 
-    public class Frames : IEnumerable
+    public class Frames
     {
         private readonly List<Frame> frames;
 
@@ -340,11 +335,6 @@ namespace Microsoft.Office.Interop.Word
         public Frame this[int Index]
         {
             get { return frames[Index - 1]; }
-        }
-
-        public IEnumerator GetEnumerator()
-        {
-            return frames.ToArray().GetEnumerator();
         }
     }
 
@@ -367,7 +357,7 @@ namespace Microsoft.Office.Interop.Word
         }
     }
 
-    public class Fields : IEnumerable
+    public class Fields
     {
         private readonly Document document;
         private readonly List<Field> fields = new List<Field>();
@@ -382,38 +372,22 @@ namespace Microsoft.Office.Interop.Word
             get { return fields.Count; }
         }
 
-        public Field this[int Index]
-        {
-            get { return fields[Index - 1]; }
-        }
-
         /// <summary>Inserts a field at the start of Range, written as "{ MERGEFIELD name }".</summary>
         public Field Add(Range Range, ref WdFieldType Type, ref object Text, ref object PreserveFormatting)
         {
             string code = "{ " + (Type == WdFieldType.wdFieldMergeField ? "MERGEFIELD " : "") + (Arg.Given(Text) ? Text.ToString() : "") + " }";
             document.Text.Insert(Range.Start, code);
-            Field field = new Field(Type, new Range(document, Range.Start, Range.Start + code.Length));
+            Field field = new Field();
             fields.Add(field);
             return field;
-        }
-
-        public IEnumerator GetEnumerator()
-        {
-            return fields.ToArray().GetEnumerator();
         }
     }
 
     public class Field
     {
-        internal Field(WdFieldType type, Range code)
+        internal Field()
         {
-            Type = type;
-            Code = code;
         }
-
-        public WdFieldType Type { get; private set; }
-
-        public Range Code { get; private set; }
     }
 
     /// <summary>The mail merge of a main document: its type, data source and wizard step.</summary>
@@ -474,16 +448,6 @@ namespace Microsoft.Office.Interop.Word
         internal MailMergeFieldNames(string[] names)
         {
             this.names = names;
-        }
-
-        public int Count
-        {
-            get { return names.Length; }
-        }
-
-        public string this[object Index]
-        {
-            get { return names[Convert.ToInt32(Index) - 1]; }
         }
 
         public IEnumerator GetEnumerator()
