@@ -44,12 +44,10 @@ namespace W3D3Server
 		// "<module>/<service>" in lower case -> the service class.
 		public static readonly Dictionary<string, Type> Services = new Dictionary<string, Type>();
 		private readonly IServiceProvider provider;
-		private readonly IHttpContextAccessor http;
 
 		public Core(Store store, Sessions sessions, IHttpContextAccessor http, IServiceProvider provider) : base(store, sessions, http)
 		{
 			this.provider = provider;
-			this.http = http;
 		}
 
 		[OperationContract]

@@ -23,7 +23,7 @@ namespace W3D3Server
 	{
 		protected readonly Store store;
 		protected readonly Sessions sessions;
-		private readonly IHttpContextAccessor http;
+		protected readonly IHttpContextAccessor http;
 
 		protected ServiceBase(Store store, Sessions sessions, IHttpContextAccessor http)
 		{
