@@ -214,9 +214,7 @@ namespace W3D3Server
 		public void RegisterDocumentOnOldCase(int caseref, int docref)
 		{
 			Case c = CaseOf(caseref);
-			Document d = store.FindDocument(docref);
-			if (d == null || !store.MayUse(User, d.DiaryRef))
-				throw new FaultException("Handlingen finns inte.");
+			Document d = DocumentOf(docref);
 			d.CaseRef = c.RowId;
 			d.DiaryRef = c.DiaryRef;
 		}
