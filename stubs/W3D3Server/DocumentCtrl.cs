@@ -73,8 +73,7 @@ namespace W3D3Server
 		public int SetPerson(int diaryref, int docref, int personref)
 		{
 			Document d = DocumentOf(docref);
-			if (store.FindPerson(personref) == null)
-				throw new FaultException("Personen finns inte.");
+			PersonOf(personref);
 			if (!d.Persons.Contains(personref))
 				d.Persons.Add(personref);
 			return 1;

@@ -100,14 +100,5 @@ namespace W3D3Server
 				c.Persons.Add(p.RowId);
 			return p.RowId;
 		}
-
-		private Person PersonOf(int personref)
-		{
-			User.ToString();
-			Person p = store.FindPerson(personref);
-			if (p == null)
-				throw new FaultException("Personen finns inte.");
-			return p;
-		}
 	}
 }

@@ -78,6 +78,16 @@ namespace W3D3Server
 			return d;
 		}
 
+		// A person of the address book; any other gets a SOAP fault.
+		protected Person PersonOf(int personref)
+		{
+			User.ToString();
+			Person p = store.FindPerson(personref);
+			if (p == null)
+				throw new FaultException("Personen finns inte.");
+			return p;
+		}
+
 		// A person's address-book columns.
 		protected static Row PersonRow(Person p)
 		{
