@@ -78,6 +78,14 @@ namespace W3D3Server
 			return d;
 		}
 
+		// A work document or folder of a case in one of the user's diaries; null for any other.
+		protected WorkDocument VisibleWorkDocument(int docref)
+		{
+			WorkDocument wd = store.FindWorkDocument(docref);
+			Case c = wd == null ? null : store.FindCase(wd.CaseRef);
+			return c != null && store.MayUse(User, c.DiaryRef) ? wd : null;
+		}
+
 		// A person of the address book; any other gets a SOAP fault.
 		protected Person PersonOf(int personref)
 		{

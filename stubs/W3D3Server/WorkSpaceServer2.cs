@@ -256,13 +256,6 @@ namespace W3D3Server
 			Keep("download", null);
 		}
 
-		private WorkDocument VisibleWorkDocument(int docref)
-		{
-			WorkDocument wd = store.FindWorkDocument(docref);
-			Case c = wd == null ? null : store.FindCase(wd.CaseRef);
-			return c != null && store.MayUse(User, c.DiaryRef) ? wd : null;
-		}
-
 		private WorkDocument WorkDocumentOf(int docref)
 		{
 			WorkDocument wd = VisibleWorkDocument(docref);

@@ -58,8 +58,8 @@ namespace W3D3Server
 		[OperationContract]
 		public int QueryForDocumentDetails(int diaryref, int caseref, int docref)
 		{
-			WorkDocument wd = store.FindWorkDocument(docref);
-			List<WorkDocument> found = wd != null && store.MayUse(User, store.FindCase(wd.CaseRef)?.DiaryRef ?? 0) ? new List<WorkDocument> { wd } : new List<WorkDocument>();
+			WorkDocument wd = VisibleWorkDocument(docref);
+			List<WorkDocument> found = wd != null ? new List<WorkDocument> { wd } : new List<WorkDocument>();
 			return KeepRows("details", Rows(found));
 		}
 
