@@ -159,8 +159,6 @@ namespace W3D3Server
 					return value is DateTime && (DateTime)value <= ParseDate(c.Value);
 				case "bool_0":
 					return !(value is bool && (bool)value);
-				case "bool_1":
-					return value is bool && (bool)value;
 			}
 			throw new FaultException("Okänd jämförelse: " + c.CompareOp);
 		}
@@ -215,7 +213,6 @@ namespace W3D3Server
 				case "v_sb_query_case.a_subject": return c == null ? "" : c.Subject;
 				case "v_sb_query_case.a_start_date": return c == null ? null : (object)c.StartDate;
 				case "v_sb_query_case.a_discarded": return c != null && c.Discarded;
-				case "v_sb_query_case.a_case_type": return c == null ? "" : c.CaseType;
 				case "v_sb_query_document.a_number": return d == null ? "" : d.Number;
 				case "v_sb_query_document.a_name": return d == null ? "" : d.Name;
 				case "v_sb_query_document.a_description": return d == null ? "" : d.Description;
@@ -224,7 +221,6 @@ namespace W3D3Server
 				case "v_sb_query_file.a_name": return f == null ? "" : f.Name;
 				case "v_sb_query_counterpart.a_name": return p == null ? "" : p.Name;
 				case "v_sb_query_counterpart.a_email": return p == null ? "" : p.Email;
-				case "v_sb_query_counterpart.a_organization": return p == null ? "" : p.Organization;
 				case "v_sb_query_official.a_name": return o == null ? "" : o.Name;
 				case "v_sb_query_official.a_userid": return o == null ? "" : o.UserId;
 			}
