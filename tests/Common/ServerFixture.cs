@@ -22,10 +22,7 @@ namespace Enterprise.Tests.Common
 				Root = Path.GetDirectoryName(Root.TrimEnd(Path.DirectorySeparatorChar));
 			string stub = Path.Combine(Root, "stubs", "W3D3Server");
 			string dll = Path.Combine(stub, "bin", "Debug", "net10.0", "W3D3Server.dll");
-			TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-			free.Start();
-			Url = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port;
-			free.Stop();
+			Url = FreeUrl();
 
 			ProcessStartInfo psi = new ProcessStartInfo("dotnet", "\"" + dll + "\" --urls " + Url + " --seed \"" + Path.Combine(stub, "seed.json") + "\"");
 			psi.UseShellExecute = false;
@@ -43,6 +40,16 @@ namespace Enterprise.Tests.Common
 				Dispose();
 				throw new Exception("The server stand-in did not start: " + dll);
 			}
+		}
+
+		// A loopback address with a port no one listens on.
+		public static string FreeUrl()
+		{
+			TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+			free.Start();
+			string url = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port;
+			free.Stop();
+			return url;
 		}
 
 		public void Dispose()

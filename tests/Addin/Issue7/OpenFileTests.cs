@@ -3,7 +3,6 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using BELTEZO.BrivaVia;
@@ -113,10 +112,7 @@ namespace Enterprise.Tests.Addin.Issue7
 
 		public Relay(string target, bool coreFails)
 		{
-			TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-			free.Start();
-			Url = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port;
-			free.Stop();
+			Url = ServerFixture.FreeUrl();
 			listener.Prefixes.Add(Url + "/");
 			listener.Start();
 			new Thread(() =>
