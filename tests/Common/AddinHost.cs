@@ -152,7 +152,7 @@ namespace Enterprise.Tests.Common
 		}
 
 		// A message box's text (Mono's message box draws it from a field).
-		private static string Message(Form f)
+		public static string Message(Form f)
 		{
 			var field = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
 			return field != null ? (string)field.GetValue(f) : "";
@@ -172,6 +172,42 @@ namespace Enterprise.Tests.Common
 		public static void Press(Form form, string name)
 		{
 			Find<Button>(form, name).PerformClick();
+		}
+
+		// A click on a row of a grid, as the user makes it.
+		public static void ClickRow(Form form, string grid, int row)
+		{
+			DataGrid g = Find<DataGrid>(form, grid);
+			g.CurrentRowIndex = row;
+			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(g, new object[] { EventArgs.Empty });
+		}
+
+		// The case found by its number, its row clicked (which also names the mail folder), then OK.
+		public static void SearchCase(Form form, string dno)
+		{
+			Set(form, "txtDno", dno);
+			Press(form, "btSearch");
+			ClickRow(form, "dataGridCase", 0);
+			Press(form, "OKbutton");
+		}
+
+		// The case of this number in the dialog's list of open cases, clicked.
+		public static void PickCase(Form form, string dno)
+		{
+			DataGrid grid = Find<DataGrid>(form, "dataGridCase");
+			ClickRow(form, "dataGridCase", Enumerable.Range(0, ((System.Data.DataView)grid.DataSource).Count).First(i => grid[i, 0].ToString() == dno));
+		}
+
+		// The folder or document at this path ("folder/…/name") in the case's tree, selected.
+		public static void PickNode(Form form, string path)
+		{
+			TreeView tree = Find<TreeView>(form, "treeFolder");
+			TreeNodeCollection nodes = tree.Nodes;
+			foreach (string name in path.Split('/'))
+			{
+				tree.SelectedNode = nodes.Cast<TreeNode>().First(n => n.Text == name);
+				nodes = tree.SelectedNode.Nodes;
+			}
 		}
 
 		// The arguments the add-in started the workspace client with, or null after a few seconds without.

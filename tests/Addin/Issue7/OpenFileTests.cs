@@ -48,7 +48,7 @@ namespace Enterprise.Tests.Addin.Issue7
 		{
 			Assert.Equal("Kommunstyrelsen", AddinHost.Find<ComboBox>(f, "cbSeries").Text);
 			Assert.Equal(new[] { "planbeskrivning.doc" }, Search(f));
-			WorkDocumentTests.ClickRow(f, "dataGridDoc", 0);
+			AddinHost.ClickRow(f, "dataGridDoc", 0);
 			AddinHost.Press(f, "OKbutton");
 		}
 

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BELTEZO.BrivaVia;
 using Enterprise.Tests.Common;
@@ -44,37 +43,12 @@ namespace Enterprise.Tests.Addin.Issue7
 			return host;
 		}
 
-		// A click on a row of a grid, as the user makes it.
-		public static void ClickRow(Form form, string grid, int row)
-		{
-			DataGrid g = AddinHost.Find<DataGrid>(form, grid);
-			g.CurrentRowIndex = row;
-			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(g, new object[] { EventArgs.Empty });
-		}
-
-		public static void PickCase(Form form, string dno)
-		{
-			DataGrid grid = AddinHost.Find<DataGrid>(form, "dataGridCase");
-			ClickRow(form, "dataGridCase", Enumerable.Range(0, ((System.Data.DataView)grid.DataSource).Count).First(i => grid[i, 0].ToString() == dno));
-		}
-
-		public static void PickNode(Form form, string path)
-		{
-			TreeView tree = AddinHost.Find<TreeView>(form, "treeFolder");
-			TreeNodeCollection nodes = tree.Nodes;
-			foreach (string name in path.Split('/'))
-			{
-				tree.SelectedNode = nodes.Cast<TreeNode>().First(n => n.Text == name);
-				nodes = tree.SelectedNode.Nodes;
-			}
-		}
-
 		[Fact]
 		public void A3_OpenWorkDocument_LaunchesTheClientWithTheDocumentChosenInTheCasesFolderTree()
 		{
 			using (AddinHost host = Start(server, "Word", "brev.doc"))
 			{
-				host.Next<OpenWorkDocumentForm>(f => { PickCase(f, "KS 2024/1"); PickNode(f, "Utredning/Planbeskrivning.txt"); AddinHost.Press(f, "OKbutton"); });
+				host.Next<OpenWorkDocumentForm>(f => { AddinHost.PickCase(f, "KS 2024/1"); AddinHost.PickNode(f, "Utredning/Planbeskrivning.txt"); AddinHost.Press(f, "OKbutton"); });
 				host.Click("Öppna arbetsdokument...");
 				Assert.Equal(new[] { "get_workdocument", "W3D3-1", server.Url, "anna", "41", "0" }, host.Launched());
 			}
@@ -90,7 +64,7 @@ namespace Enterprise.Tests.Addin.Issue7
 		{
 			using (AddinHost host = Start(server, product, name, readOnly))
 			{
-				host.Next<CreateWorkDocumentForm>(f => { PickCase(f, "KS 2024/1"); PickNode(f, "Utredning"); AddinHost.Press(f, "OKbutton"); });
+				host.Next<CreateWorkDocumentForm>(f => { AddinHost.PickCase(f, "KS 2024/1"); AddinHost.PickNode(f, "Utredning"); AddinHost.Press(f, "OKbutton"); });
 				host.Click("Spara som nytt arbetsdokument...");
 				string[] args = host.Launched();
 				Assert.Equal(new[] { "create_workdocument", "W3D3-1", server.Url, "anna", "0", "20" }, args.Take(6));

@@ -39,19 +39,9 @@ namespace Enterprise.Tests.Addin.Issue8
 			return host;
 		}
 
-		private static void PickCase(Form f, string dno)
-		{
-			AddinHost.Set(f, "txtDno", dno);
-			AddinHost.Press(f, "btSearch");
-			DataGrid grid = AddinHost.Find<DataGrid>(f, "dataGridCase");
-			grid.CurrentRowIndex = 0;
-			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
-			AddinHost.Press(f, "OKbutton");
-		}
-
 		private static string Answer(Form box)
 		{
-			string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+			string text = AddinHost.Message(box);
 			box.Controls.OfType<Button>().First().PerformClick();
 			return text;
 		}
@@ -84,7 +74,7 @@ namespace Enterprise.Tests.Addin.Issue8
 		{
 			using (AddinHost host = Host("Word", "rapport.doc", false))
 			{
-				host.Next<SaveFileAsCaseDocumentForm>(f => PickCase(f, "KS 2024/2"));
+				host.Next<SaveFileAsCaseDocumentForm>(f => AddinHost.SearchCase(f, "KS 2024/2"));
 				host.Next<SaveDocumentForm>(f =>
 				{
 					AddinHost.Set(f, "txtSubject", "Rapport " + tag);
@@ -131,7 +121,7 @@ namespace Enterprise.Tests.Addin.Issue8
 			string copy;
 			using (AddinHost host = Host("Excel", "kalkyl.xls", true))
 			{
-				host.Next<SaveFileAsCaseDocumentForm>(f => PickCase(f, "KS 2024/1"));
+				host.Next<SaveFileAsCaseDocumentForm>(f => AddinHost.SearchCase(f, "KS 2024/1"));
 				host.Next<SaveDocumentForm>(f => AddinHost.Press(f, "Cancelbutton"));
 				host.Click("Spara som handling i ärende...");
 				copy = ((Excel.Application)host.Application).ActiveWorkbook.FullName;

@@ -3,7 +3,6 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using BELTEZO.BrivaVia;
@@ -66,21 +65,10 @@ namespace Enterprise.Tests.Addin.Issue9
 			return explorer;
 		}
 
-		// The case found by its number, its row clicked (which also names the mail folder), then OK.
-		private static void PickCase(Form f, string dno)
-		{
-			AddinHost.Set(f, "txtDno", dno);
-			AddinHost.Press(f, "btSearch");
-			DataGrid grid = AddinHost.Find<DataGrid>(f, "dataGridCase");
-			grid.CurrentRowIndex = 0;
-			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
-			AddinHost.Press(f, "OKbutton");
-		}
-
 		// Answers a message box with the button of this name (OK, Yes, No); returns its text.
 		private static string Answer(Form box, DialogResult button)
 		{
-			string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+			string text = AddinHost.Message(box);
 			box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == button.ToString()).PerformClick();
 			return text;
 		}
@@ -129,7 +117,7 @@ namespace Enterprise.Tests.Addin.Issue9
 			using (AddinHost host = Outlook())
 			{
 				Outlook.Explorer explorer = Explorer(host, 1);
-				host.Next<SaveFileAsCaseDocumentForm>(f => PickCase(f, "KS 2024/1"));
+				host.Next<SaveFileAsCaseDocumentForm>(f => AddinHost.SearchCase(f, "KS 2024/1"));
 				host.Next<SaveMailForm>(f => { AddinHost.Find<CheckBox>(f, "chkMsg").Checked = true; AddinHost.Press(f, "OKbutton"); });
 				host.Click("Spara som handling i ärende...");
 
@@ -149,7 +137,7 @@ namespace Enterprise.Tests.Addin.Issue9
 			using (AddinHost host = Outlook())
 			{
 				Explorer(host, 1);
-				host.Next<SaveFileAsCaseDocumentForm>(f => PickCase(f, "KS 2024/1"));
+				host.Next<SaveFileAsCaseDocumentForm>(f => AddinHost.SearchCase(f, "KS 2024/1"));
 				host.Next<SaveMailForm>(f => AddinHost.Press(f, "OKbutton"));
 				host.Next<Form>(f => asked = Answer(f, DialogResult.No));
 				host.Click("Spara som handling i ärende...");
@@ -208,7 +196,7 @@ namespace Enterprise.Tests.Addin.Issue9
 			using (AddinHost host = Outlook())
 			{
 				Explorer(host, 1);
-				host.Next<CreateWorkDocumentForm>(f => { Issue7.WorkDocumentTests.PickCase(f, "KS 2024/1"); Issue7.WorkDocumentTests.PickNode(f, "Utredning"); AddinHost.Press(f, "OKbutton"); });
+				host.Next<CreateWorkDocumentForm>(f => { AddinHost.PickCase(f, "KS 2024/1"); AddinHost.PickNode(f, "Utredning"); AddinHost.Press(f, "OKbutton"); });
 				host.Next<SaveMailAsWorkdocForm>(f => { AddinHost.Find<CheckBox>(f, "chkFolder").Checked = true; AddinHost.Press(f, "OKbutton"); });
 				host.Click("Spara som nytt arbetsdokument...");
 			}
@@ -226,7 +214,7 @@ namespace Enterprise.Tests.Addin.Issue9
 			string subject = Mail("1", "Karin Karlsson <karin@karlssonsbygg.example>", Me, "Inkommet", "plain", Attachment);
 			using (AddinHost host = Outlook())
 			{
-				host.Next<SaveFileAsCaseDocumentForm>(f => PickCase(f, "KS 2024/2"));
+				host.Next<SaveFileAsCaseDocumentForm>(f => AddinHost.SearchCase(f, "KS 2024/2"));
 				host.Click("Skapa e-postmapp...");
 			}
 			using (AddinHost host = Outlook())
@@ -246,7 +234,7 @@ namespace Enterprise.Tests.Addin.Issue9
 		{
 			using (AddinHost host = Outlook())
 			{
-				host.Next<SaveFileAsCaseDocumentForm>(f => PickCase(f, "KS 2024/2"));
+				host.Next<SaveFileAsCaseDocumentForm>(f => AddinHost.SearchCase(f, "KS 2024/2"));
 				host.Click("Skapa e-postmapp...");
 				host.Next<WatchedMailFolders>(f =>
 				{
