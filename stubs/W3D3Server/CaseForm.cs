@@ -33,7 +33,7 @@ namespace W3D3Server
 			Case c = CaseOf(caseref);
 			return KeepRows("case", new List<Row> { new Row
 			{
-				["c_rowid"] = c.RowId, ["c_dno"] = c.Dno, ["c_subject"] = c.Subject, ["c_casetype"] = c.CaseType,
+				["c_rowid"] = c.RowId, ["c_dno"] = c.Dno, ["c_subject"] = c.Subject,
 				["c_personref"] = c.Persons.Count > 0 ? c.Persons[0] : 0
 			} });
 		}

@@ -25,7 +25,7 @@ namespace W3D3Server
 		public int QueryForDiaryList()
 		{
 			return KeepRows("diaries", store.DiariesOf(User).OrderBy(d => d.Name)
-				.Select(d => new Row { ["c_name"] = d.Name, ["c_rowid"] = d.RowId, ["c_prefix"] = d.Prefix }).ToList());
+				.Select(d => new Row { ["c_name"] = d.Name, ["c_rowid"] = d.RowId }).ToList());
 		}
 
 		[OperationContract]

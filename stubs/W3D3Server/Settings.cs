@@ -33,12 +33,7 @@ namespace W3D3Server
 		[OperationContract]
 		public int QueryForMyUserDetails()
 		{
-			Official official = store.OfficialOf(User);
-			return KeepRows("details", new List<Row> { new Row
-			{
-				["c_userid"] = User.UserId, ["c_name"] = User.Name, ["c_defaultdiary"] = User.DefaultDiary,
-				["c_officialref"] = official == null ? 0 : official.RowId
-			} });
+			return KeepRows("details", new List<Row> { new Row { ["c_userid"] = User.UserId } });
 		}
 
 		[OperationContract]

@@ -26,7 +26,6 @@ namespace W3D3Server
 	{
 		public int RowId;
 		public string Name = "";
-		public string Prefix = "";
 	}
 
 	public class Official
