@@ -21,8 +21,8 @@ namespace Enterprise.Tests.Addin.Issue10
 			this.server = server;
 		}
 
-		// Logs in, lets choose set the dialog and press its buttons; returns Word's documents.
-		private Word.Documents Run(AddinHost host, Action<SelectRepresentatives> choose)
+		// Logs in, lets choose set the dialog and press its buttons; returns Word.
+		private Word.Application Run(AddinHost host, Action<SelectRepresentatives> choose)
 		{
 			host.Point(server.Url, "W3D3-1", "anna");
 			string file = Path.Combine(host.Work, "brev.doc");
@@ -31,7 +31,7 @@ namespace Enterprise.Tests.Addin.Issue10
 			host.Next<W3D3LoginForm>(f => { AddinHost.Set(f, "txtPassword", "anna123"); AddinHost.Press(f, "OKbutton"); });
 			host.Next<SelectRepresentatives>(choose);
 			host.Click("Skapa etiketter...");
-			return ((Word.Application)host.Application).Documents;
+			return (Word.Application)host.Application;
 		}
 
 		private static void Check(Form f, params string[] names)
@@ -57,7 +57,7 @@ namespace Enterprise.Tests.Addin.Issue10
 		{
 			using (AddinHost host = new AddinHost())
 			{
-				Word.Documents docs = Run(host, f =>
+				Word.Application word = Run(host, f =>
 				{
 					AddinHost.Find<DateTimePicker>(f, "datePicker").Value = new DateTime(2024, 6, 1);
 					Source(f, "rbSender", "");
@@ -66,8 +66,8 @@ namespace Enterprise.Tests.Addin.Issue10
 					Check(f, "chkPhone", "chkFax", "chkMobil", "chkRole");
 					AddinHost.Press(f, "btOK");
 				});
-				Assert.Equal(2, docs.Count);
-				Word.Document merge = docs[2];
+				Assert.Equal(2, word.Documents.Count);
+				Word.Document merge = word.ActiveDocument;
 				Assert.Equal(Word.WdMailMergeMainDocType.wdMailingLabels, merge.MailMerge.MainDocumentType);
 				Assert.Equal(4, merge.MailMerge.WizardState);
 				string[][] data = Data(merge);
@@ -85,8 +85,8 @@ namespace Enterprise.Tests.Addin.Issue10
 		{
 			using (AddinHost host = new AddinHost())
 			{
-				Word.Documents docs = Run(host, f => { Source(f, "rbSender", "KS 2024/1"); AddinHost.Find<RadioButton>(f, "rbLetters").Checked = true; AddinHost.Press(f, "btOK"); });
-				Word.Document merge = docs[2];
+				Word.Application word = Run(host, f => { Source(f, "rbSender", "KS 2024/1"); AddinHost.Find<RadioButton>(f, "rbLetters").Checked = true; AddinHost.Press(f, "btOK"); });
+				Word.Document merge = word.ActiveDocument;
 				Assert.Equal(Word.WdMailMergeMainDocType.wdFormLetters, merge.MailMerge.MainDocumentType);
 				Assert.Equal(new[] { "Förnamn\tAdress\tPostnummer\tOrt", "Karin Karlsson\tHamngatan 3 \t111 22\tHamnstad" }, File.ReadAllLines(merge.MailMerge.DataSource.Name));
 			}
@@ -97,8 +97,8 @@ namespace Enterprise.Tests.Addin.Issue10
 		{
 			using (AddinHost host = new AddinHost())
 			{
-				Word.Documents docs = Run(host, f => { Source(f, "rbCounterPart", "KS 2024/3"); AddinHost.Find<RadioButton>(f, "rbEnvelopes").Checked = true; AddinHost.Press(f, "btOK"); });
-				Word.Document merge = docs[2];
+				Word.Application word = Run(host, f => { Source(f, "rbCounterPart", "KS 2024/3"); AddinHost.Find<RadioButton>(f, "rbEnvelopes").Checked = true; AddinHost.Press(f, "btOK"); });
+				Word.Document merge = word.ActiveDocument;
 				Assert.Equal(Word.WdMailMergeMainDocType.wdEnvelopes, merge.MailMerge.MainDocumentType);
 				Assert.Equal(new[] { "Karin Karlsson", "Lars Lind" }, Data(merge).Skip(1).Select(r => r[0]));
 				Assert.Equal("Skolvägen 8 Lgh 1102", Data(merge)[2][1]);
@@ -110,7 +110,7 @@ namespace Enterprise.Tests.Addin.Issue10
 		{
 			using (AddinHost host = new AddinHost())
 			{
-				Word.Documents docs = Run(host, f =>
+				Word.Application word = Run(host, f =>
 				{
 					Source(f, "rbSender", "KS 2099/9");
 					AddinHost.Press(f, "btOK");
@@ -119,7 +119,7 @@ namespace Enterprise.Tests.Addin.Issue10
 					Assert.True(f.Visible);
 					AddinHost.Press(f, "btCancel");
 				});
-				Assert.Equal(1, docs.Count);
+				Assert.Equal(1, word.Documents.Count);
 			}
 		}
 	}
