@@ -4,6 +4,8 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using BELTEZO.BrivaVia.W3D3WorkSpaceServer2;
+using Xunit;
 
 namespace Enterprise.Tests.Common
 {
@@ -50,6 +52,19 @@ namespace Enterprise.Tests.Common
 			string url = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port;
 			free.Stop();
 			return url;
+		}
+
+		// A stored file's bytes as get_document downloads them, in a session of anna's.
+		public byte[] Download(int fileref)
+		{
+			W3D3WorkSpaceServer2 ws = new W3D3WorkSpaceServer2 { Url = Url + "/Webservices/W3D3WorkSpaceServerWS/W3D3WorkSpaceServer2.asmx", CookieContainer = new CookieContainer() };
+			Assert.Equal(1, ws.Init("anna", "anna123", "W3D3-1"));
+			MemoryStream ms = new MemoryStream();
+			ws.DownloadFileBegin(fileref);
+			for (int i = 0, n; (n = ws.GetFilePartSize(i)) > 0; i++)
+				ms.Write(ws.GetFilePartData(i, n), 0, n);
+			ws.DownloadFileEnd();
+			return ms.ToArray();
 		}
 
 		public void Dispose()

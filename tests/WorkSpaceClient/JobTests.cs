@@ -125,15 +125,9 @@ namespace Enterprise.Tests.WorkSpaceClient
 			return Encoding.UTF8.GetString(ms.ToArray());
 		}
 
-		private static string StoredFile(WorkSpaceServer ws, string name)
+		private string StoredFile(WorkSpaceServer ws, string name)
 		{
-			int fileref = Enumerable.Range(1, 1000).First(id => ws.GetFileName(id) == name);
-			MemoryStream ms = new MemoryStream();
-			ws.DownloadFileBegin(fileref);
-			for (int i = 0, n; (n = ws.GetFilePartSize(i)) > 0; i++)
-				ms.Write(ws.GetFilePartData(i, n), 0, n);
-			ws.DownloadFileEnd();
-			return Encoding.UTF8.GetString(ms.ToArray());
+			return Encoding.UTF8.GetString(server.Download(Enumerable.Range(1, 1000).First(id => ws.GetFileName(id) == name)));
 		}
 
 		private string LocalFile(string folder, string name, string text)

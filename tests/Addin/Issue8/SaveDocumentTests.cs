@@ -2,14 +2,12 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Reflection;
 using System.Windows.Forms;
 using BELTEZO.BrivaVia;
 using Enterprise.Tests.Common;
 using Xunit;
 using Excel = Microsoft.Office.Interop.Excel;
-using WorkSpaceServer = BELTEZO.BrivaVia.W3D3WorkSpaceServer2.W3D3WorkSpaceServer2;
 
 namespace Enterprise.Tests.Addin.Issue8
 {
@@ -60,15 +58,6 @@ namespace Enterprise.Tests.Addin.Issue8
 			return n <= 0 ? new DataRow[0] : q.GetSearchResult(new[] { "a_col_1", "a_col_2", "a_col_3", "a_col_4", "a_col_5", "a_col_6", "a_file_ref" }, 1, n).Rows.Cast<DataRow>().ToArray();
 		}
 
-		// The file's bytes as get_document downloads them.
-		private byte[] Download(object fileref)
-		{
-			WorkSpaceServer ws = new WorkSpaceServer { Url = server.Url + "/Webservices/W3D3WorkSpaceServerWS/W3D3WorkSpaceServer2.asmx", CookieContainer = new CookieContainer() };
-			Assert.Equal(1, ws.Init("anna", "anna123", "W3D3-1"));
-			ws.DownloadFileBegin(Convert.ToInt32(fileref));
-			return ws.GetFilePartData(0, ws.GetFilePartSize(0));
-		}
-
 		[Fact]
 		public void A6_SaveWordDocument_RegistersItOnTheCaseWithItsFieldsAndFile()
 		{
@@ -87,7 +76,7 @@ namespace Enterprise.Tests.Addin.Issue8
 				DataRow[] filed = Filed(1, "Rapport " + tag);
 				Assert.Single(filed);
 				Assert.Equal(new object[] { "KS 2024/2", "rapport.doc", "Sparat från Microsoft Word", "52", "56" }, filed[0].ItemArray.Take(5).Select(v => v.ToString()));
-				Assert.Equal(File.ReadAllBytes(Path.Combine(host.Work, "rapport.doc")), Download(filed[0]["a_file_ref"]));
+				Assert.Equal(File.ReadAllBytes(Path.Combine(host.Work, "rapport.doc")), server.Download(Convert.ToInt32(filed[0]["a_file_ref"])));
 			}
 		}
 
@@ -111,7 +100,7 @@ namespace Enterprise.Tests.Addin.Issue8
 				Assert.Single(filed);
 				Assert.Equal("", filed[0]["a_col_1"]);
 				Assert.Equal("maria.mansson@example.org", filed[0]["a_col_6"]);
-				Assert.Equal(File.ReadAllBytes(Path.Combine(host.Work, "bilder.ppt")), Download(filed[0]["a_file_ref"]));
+				Assert.Equal(File.ReadAllBytes(Path.Combine(host.Work, "bilder.ppt")), server.Download(Convert.ToInt32(filed[0]["a_file_ref"])));
 			}
 		}
 

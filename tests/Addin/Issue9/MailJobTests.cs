@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Text;
 using System.Windows.Forms;
 using BELTEZO.BrivaVia;
@@ -10,7 +9,6 @@ using Enterprise.Tests.Common;
 using Microsoft.Win32;
 using Xunit;
 using Outlook = Microsoft.Office.Interop.Outlook;
-using WorkSpaceServer = BELTEZO.BrivaVia.W3D3WorkSpaceServer2.W3D3WorkSpaceServer2;
 
 namespace Enterprise.Tests.Addin.Issue9
 {
@@ -98,10 +96,7 @@ namespace Enterprise.Tests.Addin.Issue9
 
 		private string Text(string filed)
 		{
-			WorkSpaceServer ws = new WorkSpaceServer { Url = server.Url + "/Webservices/W3D3WorkSpaceServerWS/W3D3WorkSpaceServer2.asmx", CookieContainer = new CookieContainer() };
-			Assert.Equal(1, ws.Init("anna", "anna123", "W3D3-1"));
-			ws.DownloadFileBegin(int.Parse(filed.Substring(filed.LastIndexOf('#') + 1)));
-			return Encoding.UTF8.GetString(ws.GetFilePartData(0, ws.GetFilePartSize(0)));
+			return Encoding.UTF8.GetString(server.Download(int.Parse(filed.Substring(filed.LastIndexOf('#') + 1))));
 		}
 
 		private int InAddressBook(string email)
