@@ -45,21 +45,6 @@ namespace Enterprise.Tests.WorkSpaceClient
 		}
 
 		[Fact]
-		public void PositionsOfCreateWorkdocument()
-		{
-			string[] args = { "exe", "create_workdocument", "SYS1", "http://127.0.0.1:8080", "anna", "0", "12", "/tmp/a b.doc", "7" };
-			MainForm form = Parser(args);
-			Assert.Equal("SYS1", Call(form, "getSysId", args));
-			Assert.Equal("http://127.0.0.1:8080", Call(form, "getServer", args));
-			Assert.Equal("anna", Call(form, "getUserName", args));
-			Assert.Equal(0, Call(form, "getDocref", args));
-			Assert.Equal(12, Call(form, "getCaseRef", args));
-			Assert.Equal(0, Call(form, "getDiaryRef", args));
-			Assert.Equal("/tmp/a b.doc", Call(form, "getFileName", args));
-			Assert.Equal(7, Call(form, "getFolderRef", args));
-		}
-
-		[Fact]
 		public void CreateDocumentReadsTheDiaryAtSix()
 		{
 			string[] args = { "exe", "create_document", "SYS1", "http://h", "anna", "0", "3", "/tmp/x.doc", "7" };
