@@ -42,10 +42,8 @@ namespace MidaRo
 				DataTable argTable = proxyData.dataSet.Tables["arg"];
 				for (int i = 0; i < args.Length; i++)
 				{
-					string name = i < parameters.Length ? parameters[i].Name : null;
-					string type = i < parameters.Length ? parameters[i].ParameterType.FullName : (args[i] == null ? null : args[i].GetType().FullName);
 					object value = args[i] == null ? (object)DBNull.Value : Convert.ToString(args[i], CultureInfo.InvariantCulture);
-					argTable.Rows.Add(new object[] { index, i, name, type, value });
+					argTable.Rows.Add(new object[] { index, i, parameters[i].Name, parameters[i].ParameterType.FullName, value });
 				}
 			}
 			return index;
