@@ -152,10 +152,18 @@ namespace Enterprise.Tests.Common
 		}
 
 		// A message box's text (Mono's message box draws it from a field).
-		public static string Message(Form f)
+		private static string Message(Form f)
 		{
 			var field = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
 			return field != null ? (string)field.GetValue(f) : "";
+		}
+
+		// Answers a message box with the button of this name (OK, Yes, No); returns its text.
+		public static string Answer(Form box, DialogResult button)
+		{
+			string text = Message(box);
+			box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == button.ToString()).PerformClick();
+			return text;
 		}
 
 		// A control of a dialog by its Name.

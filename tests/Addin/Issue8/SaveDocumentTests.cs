@@ -37,13 +37,6 @@ namespace Enterprise.Tests.Addin.Issue8
 			return host;
 		}
 
-		private static string Answer(Form box)
-		{
-			string text = AddinHost.Message(box);
-			box.Controls.OfType<Button>().First().PerformClick();
-			return text;
-		}
-
 		// The documents of that name in the diary: case number, file, description, type, status,
 		// counterpart e-mail and file ref per file.
 		private DataRow[] Filed(int diaryref, string subject)
@@ -153,9 +146,9 @@ namespace Enterprise.Tests.Addin.Issue8
 			{
 				host.Next<SaveFileAsDocumentForm>(f => AddinHost.Press(f, "OKbutton"));
 				host.Next<SaveDocumentForm>(f => { AddinHost.Set(f, "txtSubject", " "); f.BeginInvoke(new Action(() => AddinHost.Press(f, "OKbutton"))); });
-				host.Next<Form>(f => asked[0] = Answer(f));
+				host.Next<Form>(f => asked[0] = AddinHost.Answer(f, DialogResult.OK));
 				host.Next<SaveDocumentForm>(f => { AddinHost.Set(f, "txtSubject", "Brev " + tag); f.BeginInvoke(new Action(() => AddinHost.Press(f, "OKbutton"))); });
-				host.Next<Form>(f => asked[1] = Answer(f));
+				host.Next<Form>(f => asked[1] = AddinHost.Answer(f, DialogResult.OK));
 				host.Click("Spara som handling...");
 			}
 			Assert.Equal("Du måste ange en rubrik!", asked[0]);

@@ -63,14 +63,6 @@ namespace Enterprise.Tests.Addin.Issue9
 			return explorer;
 		}
 
-		// Answers a message box with the button of this name (OK, Yes, No); returns its text.
-		private static string Answer(Form box, DialogResult button)
-		{
-			string text = AddinHost.Message(box);
-			box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == button.ToString()).PerformClick();
-			return text;
-		}
-
 		// What the server holds for the documents of that name in the diary: "case number: file" per
 		// file (only those linked to a person with that address when given), and the file refs.
 		private string[] Filed(int diaryref, string subject, string email = null)
@@ -134,7 +126,7 @@ namespace Enterprise.Tests.Addin.Issue9
 				Explorer(host, 1);
 				host.Next<SaveFileAsCaseDocumentForm>(f => AddinHost.SearchCase(f, "KS 2024/1"));
 				host.Next<SaveMailForm>(f => AddinHost.Press(f, "OKbutton"));
-				host.Next<Form>(f => asked = Answer(f, DialogResult.No));
+				host.Next<Form>(f => asked = AddinHost.Answer(f, DialogResult.No));
 				host.Click("Spara som handling i ärende...");
 			}
 			Assert.Equal("Brevet är redan sparat i ärendet. Vill du spara ändå?", asked);
@@ -175,7 +167,7 @@ namespace Enterprise.Tests.Addin.Issue9
 				Outlook.Explorer explorer = Explorer(host, 1, 2);
 				host.Next<SaveFileAsDocumentForm>(f => AddinHost.Press(f, "OKbutton"));
 				host.Next<SaveMailForm>(f => AddinHost.Press(f, "OKbutton"));
-				host.Next<Form>(f => told = Answer(f, DialogResult.OK));
+				host.Next<Form>(f => told = AddinHost.Answer(f, DialogResult.OK));
 				host.Click("Spara som handling...");
 				Assert.Equal("", ((Outlook.MailItem)explorer.Selection[1]).BillingInformation);
 			}
@@ -249,7 +241,7 @@ namespace Enterprise.Tests.Addin.Issue9
 					AddinHost.Find<ListView>(f, "lstFolders").Items[0].Selected = true;
 					f.BeginInvoke((MethodInvoker)delegate { AddinHost.Press(f, "btRemove"); f.Close(); });
 				});
-				host.Next<Form>(f => asked = Answer(f, DialogResult.Yes));
+				host.Next<Form>(f => asked = AddinHost.Answer(f, DialogResult.Yes));
 				host.Click("Redigera e-postmappar...");
 				Assert.Equal("Vill du sluta bevaka mappen Budget e-post?", asked);
 				Assert.Empty(Registry.CurrentUser.OpenSubKey(WatchMailFolders.RegistryPath).GetSubKeyNames());
