@@ -72,11 +72,19 @@ namespace BELTEZO.BrivaVia
 		#region Public methods
 		public string GetSysID()
 		{
+			return GetSysID(GetUrl());
+		}
+
+		/// <summary>
+		/// The system id that the server at url reports; the login dialog asks it too.
+		/// </summary>
+		public static string GetSysID(string url)
+		{
 			try
 			{
 				W3D3WorkSpaceServer2.W3D3WorkSpaceServer2 ws = new W3D3WorkSpaceServer2.W3D3WorkSpaceServer2();
 				ws.PreAuthenticate = true;
-				ws.Url = GetUrl() + "/Webservices/W3D3WorkSpaceServerWS/W3D3WorkSpaceServer2.asmx";
+				ws.Url = url + "/Webservices/W3D3WorkSpaceServerWS/W3D3WorkSpaceServer2.asmx";
 				ws.UseDefaultCredentials = true;
 				return ws.GetSystemId();
 			}
@@ -90,10 +98,18 @@ namespace BELTEZO.BrivaVia
 
 		public string GetUrl()
 		{
-			if(this.url.Text.ToLower().StartsWith("http://") || this.url.Text.ToLower().StartsWith("https://"))
-				return this.url.Text;
+			return GetUrl(this.url.Text);
+		}
+
+		/// <summary>
+		/// The typed address, with http:// when it names no scheme.
+		/// </summary>
+		public static string GetUrl(string text)
+		{
+			if(text.ToLower().StartsWith("http://") || text.ToLower().StartsWith("https://"))
+				return text;
 			else
-				return "http://" + this.url.Text;
+				return "http://" + text;
 		}
 		#endregion Public methods
 

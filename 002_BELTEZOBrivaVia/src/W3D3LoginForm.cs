@@ -83,27 +83,12 @@ namespace BELTEZO.BrivaVia
 
 		public string GetSysID()
 		{
-			try
-			{
-				W3D3WorkSpaceServer2.W3D3WorkSpaceServer2 ws = new W3D3WorkSpaceServer2.W3D3WorkSpaceServer2();
-				ws.PreAuthenticate = true;
-				ws.Url = GetUrl() + "/Webservices/W3D3WorkSpaceServerWS/W3D3WorkSpaceServer2.asmx";
-				ws.UseDefaultCredentials = true;
-				return ws.GetSystemId();
-			}
-			catch(Exception er)
-			{
-				MessageBox.Show(er.Message +"\n\nDet gick inte att få kontakt med systemet. Kontrollera sökvägen.");
-			}
-			return "";
+			return SelectSystemForm.GetSysID(GetUrl());
 		}
 
 		public string GetUrl()
 		{
-			if(this.url.Text.ToLower().StartsWith("http://") || this.url.Text.ToLower().StartsWith("https://"))
-				return this.url.Text;
-			else
-				return "http://" + this.url.Text;
+			return SelectSystemForm.GetUrl(this.url.Text);
 		}
 
 		/// <summary>
