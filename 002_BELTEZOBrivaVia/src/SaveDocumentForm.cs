@@ -137,16 +137,7 @@ namespace BELTEZO.BrivaVia
 
 		private int GetSelectedRef(ComboBox cb)
 		{
-			if (cb.SelectedValue == null)
-				return 0;
-			try
-			{
-				return Convert.ToInt32(cb.SelectedValue);
-			}
-			catch
-			{
-				return 0;
-			}
+			return Convert.ToInt32(cb.SelectedValue);
 		}
 
 		private string GetDirection()
