@@ -16,7 +16,6 @@ namespace BELTEZO.BrivaVia
 	{
 		public const string RegistryPath = "software\\digital diary\\BrivaViaMailFolders";
 
-		private Outlook.Application m_app;
 		private static Outlook.Application s_app;
 		private ArrayList m_folders = new ArrayList();
 
@@ -43,7 +42,6 @@ namespace BELTEZO.BrivaVia
 
 		public WatchMailFolders(Outlook.Application app)
 		{
-			m_app = app;
 			s_app = app;
 		}
 
@@ -71,7 +69,7 @@ namespace BELTEZO.BrivaVia
 				RegistryKey fkey = rkey.OpenSubKey(keyname);
 				try
 				{
-					Outlook.MAPIFolder folder = m_app.Session.GetFolderFromID(fkey.GetValue("EntryID", "").ToString(), fkey.GetValue("StoreID", "").ToString());
+					Outlook.MAPIFolder folder = s_app.Session.GetFolderFromID(fkey.GetValue("EntryID", "").ToString(), fkey.GetValue("StoreID", "").ToString());
 					if (folder != null)
 						Watch(keyname, folder);
 				}
@@ -90,7 +88,7 @@ namespace BELTEZO.BrivaVia
 		/// </summary>
 		public void AddMailWatchFolder(string foldername, string description, int diaryref, int caseref, string url, string sysid, string user)
 		{
-			Outlook.MAPIFolder inbox = m_app.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderInbox);
+			Outlook.MAPIFolder inbox = s_app.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderInbox);
 			Outlook.MAPIFolder folder = null;
 			for (int i = 1; i <= inbox.Folders.Count; i++)
 			{
@@ -192,7 +190,7 @@ namespace BELTEZO.BrivaVia
 
 			try
 			{
-				MailUtility mailUtility = new MailUtility(m_app);
+				MailUtility mailUtility = new MailUtility(s_app);
 				string extaddr = "";
 				string extname = "";
 				string direction = mailUtility.GetMailInfo(mlItem, ref extaddr, ref extname);
