@@ -9,7 +9,7 @@ using Enterprise.Tests.Common;
 using Xunit;
 using Excel = Microsoft.Office.Interop.Excel;
 
-namespace Enterprise.Tests.Addin.Issue8
+namespace Enterprise.Tests.Addin.Save
 {
 	// A6, A7 and A11 for Office documents in the stand-in hosts, against the server stand-in.
 	[Collection("Addin")]

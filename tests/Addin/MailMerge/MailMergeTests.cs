@@ -7,7 +7,7 @@ using Enterprise.Tests.Common;
 using Xunit;
 using Word = Microsoft.Office.Interop.Word;
 
-namespace Enterprise.Tests.Addin.Issue10
+namespace Enterprise.Tests.Addin.MailMerge
 {
 	// A10 from the W3D3 menu of the stand-in Word, against the server stand-in: SelectRepresentatives
 	// writes the data file, Connect opens a mail merge document on it.

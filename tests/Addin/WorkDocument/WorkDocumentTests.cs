@@ -3,10 +3,11 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using BELTEZO.BrivaVia;
+using Enterprise.Tests.Addin.OpenFile;
 using Enterprise.Tests.Common;
 using Xunit;
 
-namespace Enterprise.Tests.Addin.Issue7
+namespace Enterprise.Tests.Addin.WorkDocument
 {
 	// A3 and A4 from the W3D3 menu of the stand-in hosts, against the server stand-in.
 	[Collection("Addin")]

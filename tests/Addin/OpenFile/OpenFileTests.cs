@@ -6,10 +6,11 @@ using System.Net;
 using System.Threading;
 using System.Windows.Forms;
 using BELTEZO.BrivaVia;
+using Enterprise.Tests.Addin.WorkDocument;
 using Enterprise.Tests.Common;
 using Xunit;
 
-namespace Enterprise.Tests.Addin.Issue7
+namespace Enterprise.Tests.Addin.OpenFile
 {
 	// A5 from the W3D3 menu of the stand-in Word: the file search (a MidaRo batch run by Core, else
 	// ExecQuery.asmx) and the client launched for the chosen file.

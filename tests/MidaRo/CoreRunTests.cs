@@ -6,7 +6,7 @@ using MidaRo;
 using MidaRo.w3d3sb;
 using Xunit;
 
-namespace Enterprise.Tests.Addin.Issue7
+namespace Enterprise.Tests.MidaRo
 {
 	// L2: MidaRo searches queued in one batch and run by the server's Core service.
 	[Collection("Addin")]

@@ -10,7 +10,7 @@ using Microsoft.Win32;
 using Xunit;
 using Outlook = Microsoft.Office.Interop.Outlook;
 
-namespace Enterprise.Tests.Addin.Issue9
+namespace Enterprise.Tests.Addin.Mail
 {
 	// A4, A6, A7, A8 and A9 for mails in the stand-in Outlook, against the server stand-in.
 	[Collection("Addin")]
