@@ -90,7 +90,8 @@ namespace BELTEZO.BrivaVia
 
         /// <summary>
         /// Number of representatives matching name, organization, city and role: those of the
-        /// board's term on the date when boardref > 0, else all of the diary. 0 when sign-in fails.
+        /// board's term on the date when boardref > 0 (none without a term then), else all of the
+        /// diary. 0 when sign-in fails.
         /// </summary>
         public int QueryForRepresentativeList(int diaryref, int boardref, string date, string name, string organization, string city, string role)
         {
@@ -114,7 +115,12 @@ namespace BELTEZO.BrivaVia
         {
             int termref = 0;
             if (boardref > 0)
+            {
+                // A board without a term on the date has no representatives then.
                 termref = Board.GetTermFromDate(boardref, date);
+                if (termref == 0)
+                    return 0;
+            }
             // custref 0: no single representative; ordered by the first column, the name.
             return Board.QueryForRepresentativeListEx(0, diaryref, termref, name, organization, city, role, "1");
         }

@@ -59,10 +59,16 @@ namespace Enterprise.Tests.Addin.MailMerge
 			{
 				Word.Application word = Run(host, f =>
 				{
-					AddinHost.Find<DateTimePicker>(f, "datePicker").Value = new DateTime(2024, 6, 1);
+					DateTimePicker date = AddinHost.Find<DateTimePicker>(f, "datePicker");
+					date.Value = new DateTime(2024, 6, 1);
 					Source(f, "rbSender", "");
 					AddinHost.Find<RadioButton>(f, "rbRep").Checked = true;
 					AddinHost.Find<ComboBox>(f, "cbBoard").SelectedIndex = 1;
+					// Before the board's term it has no representatives.
+					date.Value = new DateTime(2022, 6, 1);
+					AddinHost.Press(f, "btSearch");
+					Assert.Null(AddinHost.Find<DataGrid>(f, "dataGridReps").DataSource);
+					date.Value = new DateTime(2024, 6, 1);
 					Check(f, "chkPhone", "chkFax", "chkMobil", "chkRole");
 					AddinHost.Press(f, "btOK");
 				});
