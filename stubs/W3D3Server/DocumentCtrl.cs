@@ -1,7 +1,6 @@
 // Stand-in for the W3D3 web-service server: W3D3Core/DocumentCtrl.asmx, registering a document in a
 // diary (its files come through W3D3WorkSpaceServer2) and setting its case, description, date,
 // type, status and person.
-using System.Linq;
 using System.ServiceModel;
 using Microsoft.AspNetCore.Http;
 
@@ -22,7 +21,7 @@ namespace W3D3Server
 		[OperationContract]
 		public int Create(int diaryref, string name, string sender, string direction, int @internal)
 		{
-			if (!store.MayUse(User, diaryref) || User.ReadOnly.Contains(diaryref))
+			if (!store.MayWrite(User, diaryref))
 				return 0;
 			Document d = store.NewDocument(diaryref, name);
 			d.Sender = sender ?? "";

@@ -231,6 +231,12 @@ namespace W3D3Server
 			return DiariesOf(user).Any(d => d.RowId == diaryref);
 		}
 
+		// May register and change documents in the diary, not only read it.
+		public bool MayWrite(User user, int diaryref)
+		{
+			return MayUse(user, diaryref) && !user.ReadOnly.Contains(diaryref);
+		}
+
 		// A new work document or folder in the case, under folder parentref (0 = the case itself).
 		public int NewWorkDocument(Case c, int parentref, string name, bool folder)
 		{

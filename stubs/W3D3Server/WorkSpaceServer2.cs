@@ -113,13 +113,13 @@ namespace W3D3Server
 			return PutPart(index, length, data);
 		}
 
-		// 1 when the uploaded bytes became the work document's last version.
+		// 1 when the uploaded bytes became the work document's last version; 0 in a diary the user may only read.
 		[OperationContract]
 		public int UploadWorkdocumentEnd(int docref)
 		{
 			WorkDocument wd = VisibleWorkDocument(docref);
 			byte[] data = Uploaded();
-			if (wd == null || wd.IsFolder || data == null || data.Length == 0)
+			if (wd == null || wd.IsFolder || data == null || data.Length == 0 || !store.MayWrite(User, store.FindCase(wd.CaseRef).DiaryRef))
 				return 0;
 			wd.Versions[wd.Versions.Count - 1] = data;
 			return 1;
@@ -165,13 +165,13 @@ namespace W3D3Server
 			WorkDocumentOf(docref).Name = name;
 		}
 
-		// A new registered document in the case's diary (caseref > 0) or in the diary; 0 without rights on it.
+		// A new registered document in the case's diary (caseref > 0) or in the diary; 0 without the right to write in it.
 		[OperationContract]
 		public int CreateDocument(int caseref, int diaryref, string name)
 		{
 			if (caseref > 0)
 				diaryref = CaseOf(caseref).DiaryRef;
-			if (!store.MayUse(User, diaryref))
+			if (!store.MayWrite(User, diaryref))
 				return 0;
 			return store.NewDocument(diaryref, name).RowId;
 		}
