@@ -447,7 +447,9 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 		{
 			if(args.Length > 7)
 			{
-				return args[7];
+				// The full path has the platform's separators (under Mono with MONO_IOMAP also for
+				// the add-in's backslashes), as xdg-open and the file watcher's events give it.
+				return Path.GetFullPath(args[7]);
 			}
 			return "";
 		}

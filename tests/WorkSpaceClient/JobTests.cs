@@ -152,7 +152,8 @@ namespace Enterprise.Tests.WorkSpaceClient
 		[Fact]
 		public void W2_CreateWorkdocument_UploadsTheFileAndItsSave()
 		{
-			string path = LocalFile("w2", "PM w2.txt", "Nytt PM.\n");
+			// Joined with a backslash, as the add-in names a temp copy.
+			string path = Path.GetDirectoryName(LocalFile("w2", "PM w2.txt", "Nytt PM.\n")) + "\\PM w2.txt";
 			File.WriteAllText(Path.Combine(work, "edit"), "Rättelse.\n");
 			Assert.True(Ends(Client("anna", "anna123", "create_workdocument", sys, server.Url, "anna", "0", "20", path, "40"), 60));
 			Workdocument folders = new Workdocument();
