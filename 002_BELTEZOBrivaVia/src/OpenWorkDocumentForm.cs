@@ -424,6 +424,8 @@ private void FillCaseSelectionList()
 		// Both terms use the same escaped text. An empty search gives '**', which matches every
 		// row.
 		dv.RowFilter = "(dno LIKE '*" + searchText + "*' OR subject LIKE '*" + searchText + "*')"; ;
+		// Bound anew: Mono's DataGrid keeps no rows after the filter left the same view empty.
+		this.dataGridCase.DataSource = null;
 		this.dataGridCase.DataSource = dv;
 			
 		// Mono's DataGrid has no child list "result" for a DataView source and throws here.

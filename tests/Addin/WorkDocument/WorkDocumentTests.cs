@@ -49,7 +49,18 @@ namespace Enterprise.Tests.Addin.WorkDocument
 		{
 			using (AddinHost host = Start(server, "Word", "brev.doc"))
 			{
-				host.Next<OpenWorkDocumentForm>(f => { AddinHost.PickCase(f, "KS 2024/1"); AddinHost.PickNode(f, "Utredning/Planbeskrivning.txt"); AddinHost.Press(f, "OKbutton"); });
+				host.Next<OpenWorkDocumentForm>(f =>
+				{
+					// After a search without hits, an empty one lists every case again.
+					AddinHost.Set(f, "txtSearchCase", "Storgatan");
+					AddinHost.Press(f, "btSearchCase");
+					AddinHost.Set(f, "txtSearchCase", "");
+					AddinHost.Press(f, "btSearchCase");
+					Assert.Equal(4, AddinHost.Find<DataGrid>(f, "dataGridCase").VisibleRowCount);
+					AddinHost.PickCase(f, "KS 2024/1");
+					AddinHost.PickNode(f, "Utredning/Planbeskrivning.txt");
+					AddinHost.Press(f, "OKbutton");
+				});
 				host.Click("Öppna arbetsdokument...");
 				Assert.Equal(new[] { "get_workdocument", "W3D3-1", server.Url, "anna", "41", "0" }, host.Launched());
 			}
