@@ -249,12 +249,14 @@ namespace Microsoft.Office.Interop.Outlook
         /// <summary>The parent folder, or null for a store's root.</summary>
         public object Parent { get; private set; }
 
-        /// <summary>Renaming a folder on disk renames its directory.</summary>
+        /// <summary>Renaming a folder on disk renames its directory; an empty name is refused, as in Outlook.</summary>
         public string Name
         {
             get { return name; }
             set
             {
+                if (string.IsNullOrEmpty(value))
+                    throw new ArgumentException("A folder name cannot be empty.");
                 string oldDirectory = Directory;
                 name = value;
                 if (oldDirectory != null && Directory != oldDirectory)
@@ -345,9 +347,11 @@ namespace Microsoft.Office.Interop.Outlook
             }
         }
 
-        /// <summary>A new sub-folder; a name that is taken is refused, as in Outlook.</summary>
+        /// <summary>A new sub-folder; an empty name or one that is taken is refused, as in Outlook.</summary>
         public MAPIFolder Add(string Name, object Type)
         {
+            if (string.IsNullOrEmpty(Name))
+                throw new ArgumentException("A folder name cannot be empty.");
             if (folders.Exists(f => f.Name == Name))
                 throw new ArgumentException("A folder named " + Name + " already exists.");
             MAPIFolder folder = new MAPIFolder(session, parent, Name, null, parent != null && parent.Directory != null);
