@@ -19,34 +19,32 @@ namespace BELTEZO.BrivaVia
 		}
 
 		/// <summary>
-		/// Returns "U" for a mail sent by the current user (or not sent yet) and "I" for any other.
-		/// The external party is the sender of an incoming mail and the recipients of an outgoing
-		/// one; names and addresses come back as parallel lists separated by ";", Exchange
-		/// addresses resolved to SMTP.
+		/// Returns "U" for a mail sent by the current user and "I" for any other. The external party
+		/// is the sender of an incoming mail and the recipients of an outgoing one; names and
+		/// addresses come back as parallel lists separated by ";".
 		/// </summary>
 		public string GetMailInfo(Outlook.MailItem item, ref string extaddr, ref string extname)
 		{
-			string sender = GetSMTPAddress(item.SenderEmailType, item.SenderEmailAddress, item.Sender);
+			string sender = item.SenderEmailAddress ?? "";
 			string me = "";
 			Outlook.Recipient currentUser = m_app.Session.CurrentUser;
-			if (currentUser != null)
-				me = GetSMTPAddress(currentUser.AddressEntry != null ? currentUser.AddressEntry.Type : "SMTP", currentUser.Address, currentUser.AddressEntry);
+			if (currentUser != null && currentUser.Address != null)
+				me = currentUser.Address;
 
-			if (!item.Sent || (me != "" && string.Compare(sender, me, true) == 0))
+			if (me != "" && string.Compare(sender, me, true) == 0)
 			{
 				string names = "";
 				string addresses = "";
 				for (int i = 1; i <= item.Recipients.Count; i++)
 				{
 					Outlook.Recipient recipient = item.Recipients[i];
-					string type = recipient.AddressEntry != null ? recipient.AddressEntry.Type : "SMTP";
 					if (i > 1)
 					{
 						names += ";";
 						addresses += ";";
 					}
 					names += recipient.Name;
-					addresses += GetSMTPAddress(type, recipient.Address, recipient.AddressEntry);
+					addresses += recipient.Address ?? "";
 				}
 				extname = names;
 				extaddr = addresses;
@@ -73,28 +71,6 @@ namespace BELTEZO.BrivaVia
 			{
 			}
 			return "";
-		}
-
-		/// <summary>
-		/// An Exchange address ("EX") is replaced by the primary SMTP address of its user.
-		/// </summary>
-		private string GetSMTPAddress(string type, string address, Outlook.AddressEntry entry)
-		{
-			if (address == null)
-				return "";
-			if (type == "EX" && entry != null)
-			{
-				try
-				{
-					Outlook.ExchangeUser exchangeUser = entry.GetExchangeUser();
-					if (exchangeUser != null && exchangeUser.PrimarySmtpAddress != null)
-						return exchangeUser.PrimarySmtpAddress;
-				}
-				catch
-				{
-				}
-			}
-			return address;
 		}
 	}
 }

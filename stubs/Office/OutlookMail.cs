@@ -91,22 +91,6 @@ namespace Microsoft.Office.Interop.Outlook
             get { return sender.Address; }
         }
 
-        public AddressEntry Sender
-        {
-            get { return sender.AddressEntry; }
-        }
-
-        public string SenderEmailType
-        {
-            get { return "SMTP"; }
-        }
-
-        /// <summary>A mail read from a file has been sent.</summary>
-        public bool Sent
-        {
-            get { return true; }
-        }
-
         public DateTime ReceivedTime { get; private set; }
 
         public Recipients Recipients { get; private set; }
@@ -306,7 +290,6 @@ namespace Microsoft.Office.Interop.Outlook
             Name = name;
             Address = address;
             Type = (int)type;
-            AddressEntry = new AddressEntry(name, address);
         }
 
         public string Name { get; private set; }
@@ -315,40 +298,6 @@ namespace Microsoft.Office.Interop.Outlook
 
         /// <summary>An OlMailRecipientType: To, Cc or Bcc.</summary>
         public int Type { get; private set; }
-
-        public AddressEntry AddressEntry { get; private set; }
-    }
-
-    /// <summary>An address; every address here is an SMTP address, none an Exchange user.</summary>
-    public class AddressEntry
-    {
-        internal AddressEntry(string name, string address)
-        {
-            Name = name;
-            Address = address;
-        }
-
-        public string Name { get; private set; }
-
-        public string Address { get; private set; }
-
-        public string Type
-        {
-            get { return "SMTP"; }
-        }
-
-        /// <summary>Null: the entry is no Exchange user.</summary>
-        public ExchangeUser GetExchangeUser()
-        {
-            return null;
-        }
-    }
-
-    public class ExchangeUser
-    {
-        public string Name { get; internal set; }
-
-        public string PrimarySmtpAddress { get; internal set; }
     }
 
     public class Attachments : IEnumerable
