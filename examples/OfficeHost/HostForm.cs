@@ -173,8 +173,6 @@ namespace OfficeHost
 			{
 				if (!control.Visible)
 					continue;
-				if (control.BeginGroup && items.Count > 0)
-					items.Add(new ToolStripSeparator());
 				CommandBarPopup popup = control as CommandBarPopup;
 				if (popup != null)
 				{
@@ -192,9 +190,6 @@ namespace OfficeHost
 				else
 					item = new ToolStripButton(button.Caption);
 				item.ToolTipText = button.TooltipText;
-				item.Enabled = button.Enabled;
-				if (button.Picture is Image)
-					item.Image = (Image)button.Picture;
 				item.Click += delegate
 				{
 					button.Execute();

@@ -178,7 +178,6 @@ namespace Microsoft.Office.Core
             Tag = "";
             TooltipText = "";
             Visible = true;
-            Enabled = true;
         }
 
         internal CommandBarControls Parent { get; set; }
@@ -192,10 +191,6 @@ namespace Microsoft.Office.Core
         public string TooltipText { get; set; }
 
         public bool Visible { get; set; }
-
-        public bool Enabled { get; set; }
-
-        public bool BeginGroup { get; set; }
 
         /// <summary>Removes the control from its bar or popup.</summary>
         public void Delete(object Temporary)
@@ -221,9 +216,6 @@ namespace Microsoft.Office.Core
         public MsoButtonStyle Style { get; set; }
 
         public int FaceId { get; set; }
-
-        /// <summary>The button's image, as the add-in sets it (an image object).</summary>
-        public object Picture { get; set; }
 
         public event _CommandBarButtonEvents_ClickEventHandler Click;
 
