@@ -731,11 +731,6 @@ namespace BELTEZO.BrivaVia.W3D3Meeting {
             }
         }
         
-        /// <remarks/>
-        public new void CancelAsync(object userState) {
-            base.CancelAsync(userState);
-        }
-        
         private bool IsLocalFileSystemWebService(string url) {
             if (((url == null) 
                         || (url == string.Empty))) {
