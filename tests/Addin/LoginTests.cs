@@ -7,7 +7,7 @@ namespace Enterprise.Tests.Addin
 {
 	// A1 and A2 from the W3D3 menu of the stand-in Word, against the server stand-in.
 	[Collection("Addin")]
-	public class LoginTests
+	public class LoginTests : IClassFixture<ServerFixture>
 	{
 		private readonly ServerFixture server;
 

@@ -21,9 +21,10 @@ using Word = Microsoft.Office.Interop.Word;
 
 namespace Enterprise.Tests.Common
 {
-	// Add-in tests share the user's registry and one server stand-in, so they run one at a time.
+	// Add-in tests share the user's registry, so they run one at a time; each class has a server
+	// stand-in of its own (IClassFixture), so what one class files does not reach another's searches.
 	[CollectionDefinition("Addin")]
-	public class AddinCollection : ICollectionFixture<ServerFixture>
+	public class AddinCollection
 	{
 	}
 

@@ -9,8 +9,7 @@ using Xunit;
 namespace Enterprise.Tests.MidaRo
 {
 	// L2: MidaRo searches queued in one batch and run by the server's Core service.
-	[Collection("Addin")]
-	public class CoreRunTests
+	public class CoreRunTests : IClassFixture<ServerFixture>
 	{
 		private readonly ServerFixture server;
 

@@ -14,7 +14,7 @@ namespace Enterprise.Tests.Addin.Mail
 {
 	// A4, A6, A7, A8 and A9 for mails in the stand-in Outlook, against the server stand-in.
 	[Collection("Addin")]
-	public class MailJobTests : IDisposable
+	public class MailJobTests : IClassFixture<ServerFixture>, IDisposable
 	{
 		private const string Me = "Anna Andersson <anna@kommun.example>";
 		private readonly ServerFixture server;

@@ -12,7 +12,7 @@ namespace Enterprise.Tests.Addin.MailMerge
 	// A10 from the W3D3 menu of the stand-in Word, against the server stand-in: SelectRepresentatives
 	// writes the data file, Connect opens a mail merge document on it.
 	[Collection("Addin")]
-	public class MailMergeTests
+	public class MailMergeTests : IClassFixture<ServerFixture>
 	{
 		private readonly ServerFixture server;
 

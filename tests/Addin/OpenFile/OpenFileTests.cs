@@ -15,7 +15,7 @@ namespace Enterprise.Tests.Addin.OpenFile
 	// A5 from the W3D3 menu of the stand-in Word: the file search (a MidaRo batch run by Core, else
 	// ExecQuery.asmx) and the client launched for the chosen file.
 	[Collection("Addin")]
-	public class OpenFileTests
+	public class OpenFileTests : IClassFixture<ServerFixture>
 	{
 		private readonly ServerFixture server;
 

@@ -13,7 +13,7 @@ namespace Enterprise.Tests.Addin.Save
 {
 	// A6, A7 and A11 for Office documents in the stand-in hosts, against the server stand-in.
 	[Collection("Addin")]
-	public class SaveDocumentTests
+	public class SaveDocumentTests : IClassFixture<ServerFixture>
 	{
 		private readonly ServerFixture server;
 		// Subjects carry it, so each test finds its own documents on the shared server.

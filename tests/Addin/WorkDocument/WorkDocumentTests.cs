@@ -11,7 +11,7 @@ namespace Enterprise.Tests.Addin.WorkDocument
 {
 	// A3 and A4 from the W3D3 menu of the stand-in hosts, against the server stand-in.
 	[Collection("Addin")]
-	public class WorkDocumentTests
+	public class WorkDocumentTests : IClassFixture<ServerFixture>
 	{
 		private readonly ServerFixture server;
 
