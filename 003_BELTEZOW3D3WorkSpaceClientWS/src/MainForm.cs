@@ -447,8 +447,9 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 		{
 			if(args.Length > 7)
 			{
-				// The full path has the platform's separators (under Mono with MONO_IOMAP also for
-				// the add-in's backslashes), as xdg-open and the file watcher's events give it.
+				// The full path has the platform's separators (under Mono with MONO_IOMAP also where
+				// the add-in joined with a backslash): xdg-open needs them, and the file watcher's
+				// events are compared with this path.
 				return Path.GetFullPath(args[7]);
 			}
 			return "";
