@@ -116,7 +116,6 @@ namespace BELTEZO.BrivaVia
             int termref = 0;
             if (boardref > 0)
             {
-                // A board without a term on the date has no representatives then.
                 termref = Board.GetTermFromDate(boardref, date);
                 if (termref == 0)
                     return 0;

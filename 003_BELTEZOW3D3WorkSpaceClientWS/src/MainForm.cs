@@ -447,9 +447,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 		{
 			if(args.Length > 7)
 			{
-				// The full path has the platform's separators (under Mono with MONO_IOMAP also where
-				// the add-in joined with a backslash): xdg-open needs them, and the file watcher's
-				// events are compared with this path.
+				// Under MONO_IOMAP a full path has '/' for '\', as xdg-open and the file watcher need.
 				return Path.GetFullPath(args[7]);
 			}
 			return "";

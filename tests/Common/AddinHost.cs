@@ -21,8 +21,7 @@ using Word = Microsoft.Office.Interop.Word;
 
 namespace Enterprise.Tests.Common
 {
-	// Add-in tests share the user's registry, so they run one at a time; each class has a server
-	// stand-in of its own (IClassFixture), so what one class files does not reach another's searches.
+	// Add-in tests share the user's registry, so they run one at a time; each class has its own server.
 	[CollectionDefinition("Addin")]
 	public class AddinCollection
 	{

@@ -252,7 +252,6 @@ namespace Enterprise.Tests.WorkSpaceClient
 		public void ReadOnlyDiaryStoresNoDocument()
 		{
 			string path = LocalFile("ro", "Skrivelse ro.txt", "Skrivelse.\n");
-			// Refused, the program says so and waits for the user.
 			Assert.False(Ends(Client("cecilia", "cecilia123", "create_document", sys, server.Url, "cecilia", "0", "2", path), 15));
 			WorkSpaceServer ws = Session("cecilia", "cecilia123");
 			Assert.DoesNotContain(Enumerable.Range(1, 1000), id => ws.GetFileName(id) == "Skrivelse ro.txt");
