@@ -1804,9 +1804,13 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 			}
 			catch
 			{
-				quittimer.Close();
-				Close();
-				Application.Exit();
+				// As above: a recovery message may still be open in the save thread.
+				if(putThread == null || !putThread.IsAlive)
+				{
+					quittimer.Close();
+					Close();
+					Application.Exit();
+				}
 			}
 		}
 
@@ -2026,7 +2030,10 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 			//Inform the user and show save temp file in appl.
 			if(procId != -1)
 			{
-				Process currentProcess = Process.GetProcessById(procId);
+				// A process that has ended counts as none.
+				Process currentProcess = null;
+				try { currentProcess = Process.GetProcessById(procId); }
+				catch(ArgumentException) {}
 				if(currentProcess != null)
 				{
 					if(currentProcess.MainWindowHandle.ToInt32() > 0)
@@ -2042,6 +2049,8 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 				{
 					MessageBox.Show("Det gick inte att spara dokumentet till W3D3.\n\nSpara dokumentet lokalt med save as.\nAnvänd 'Uppdatera dokumentet' i W3D3 för att göra en ny version av arbetsdokumentet av den lokala kopian.");
 				}
+				// The local copy is the user's recovery file: it stays on disk.
+				bDeleteLocal = false;
 				StartApplicationProcess(false);
 			}
 			// Setting procId to -1 means a second call does nothing.

@@ -258,6 +258,28 @@ namespace Enterprise.Tests.WorkSpaceClient
 		}
 
 		[Fact]
+		public void RefusedSaveReopensTheLocalCopyAndReleasesTheLock()
+		{
+			// cecilia may only read Byggnadsnämnden, so the server refuses her save of 44.
+			File.WriteAllText(Path.Combine(work, "edit"), "Ändring.\n");
+			Stopwatch since = Stopwatch.StartNew();
+			Process p = Client("cecilia", "cecilia123", "get_workdocument", sys, server.Url, "cecilia", "44", "0");
+			string ok = Window("OK");
+			Assert.NotNull(ok);
+			// The message is answered after the client's 10-second timer has found the editor gone.
+			Thread.Sleep(Math.Max(0, 15000 - (int)since.ElapsedMilliseconds));
+			X("xdotool", "mousemove --window " + ok + " 10 10 click 1");
+			Assert.True(Ends(p, 30));
+			for (int i = 0; i < 50 && !File.ReadAllText(Path.Combine(work, "opened")).Contains("Ändring"); i++)
+				Thread.Sleep(100);
+			Assert.Equal("Beslut om bygglov.\nÄndring.\n", File.ReadAllText(Path.Combine(work, "opened")));
+			WorkSpaceServer ws = Session("anna", "anna123");
+			Assert.Equal("Beslut om bygglov.\n", Workdocument(ws, 44));
+			Assert.True(ws.LockFile("d2WSC" + sys + "Wd44"));
+			ws.AbandonSession();
+		}
+
+		[Fact]
 		public void RefusedExtensionIsNeitherLockedNorOpened()
 		{
 			WorkSpaceServer ws = Session("anna", "anna123");
