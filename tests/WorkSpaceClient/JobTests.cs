@@ -102,12 +102,14 @@ namespace Enterprise.Tests.WorkSpaceClient
 			return output;
 		}
 
-		// The id of the window with this title (in the window "inside", if given), once it is there.
-		private static string Window(string title, string inside = null)
+		// The id of the window with this title (in the window "inside", if given; made by the same X
+		// client as the window "of", if given: the two ids share their top bits), once it is there.
+		private static string Window(string title, string inside = null, string of = null)
 		{
 			for (int i = 0; i < 60; i++)
 			{
-				string line = X("xwininfo", (inside == null ? "-root" : "-id " + inside) + " -tree").Split('\n').FirstOrDefault(l => l.Contains("\"" + title + "\""));
+				string line = X("xwininfo", (inside == null ? "-root" : "-id " + inside) + " -tree").Split('\n').FirstOrDefault(l => l.Contains("\"" + title + "\"")
+					&& (of == null || Convert.ToInt64(l.Trim().Split(' ')[0], 16) >> 21 == Convert.ToInt64(of, 16) >> 21));
 				if (line != null)
 					return line.Trim().Split(' ')[0];
 				Thread.Sleep(500);
@@ -264,11 +266,13 @@ namespace Enterprise.Tests.WorkSpaceClient
 			File.WriteAllText(Path.Combine(work, "edit"), "Ändring.\n");
 			Stopwatch since = Stopwatch.StartNew();
 			Process p = Client("cecilia", "cecilia123", "get_workdocument", sys, server.Url, "cecilia", "44", "0");
-			string ok = Window("OK");
+			// The message box, which has no title: its OK button among the client's windows.
+			string ok = Window("OK", null, Window("W3D3WorkspaceClientWS"));
 			Assert.NotNull(ok);
 			// The message is answered after the client's 10-second timer has found the editor gone.
 			Thread.Sleep(Math.Max(0, 15000 - (int)since.ElapsedMilliseconds));
-			X("xdotool", "mousemove --window " + ok + " 10 10 click 1");
+			// Sent to the box: a dialog of the add-in tests may lie over it.
+			X("xdotool", "key --window " + ok + " Return");
 			Assert.True(Ends(p, 30));
 			for (int i = 0; i < 50 && !File.ReadAllText(Path.Combine(work, "opened")).Contains("Ändring"); i++)
 				Thread.Sleep(100);
