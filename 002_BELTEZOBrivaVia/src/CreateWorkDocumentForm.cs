@@ -98,7 +98,7 @@ namespace BELTEZO.BrivaVia
             this.Cancelbutton = new System.Windows.Forms.Button();
             this.txtSearchCase = new System.Windows.Forms.TextBox();
             this.btSearch = new System.Windows.Forms.Button();
-            this.dataGridCase = new System.Windows.Forms.DataGrid();
+            this.dataGridCase = new FocusableDataGrid();
             this.treeFolder = new BELTEZO.BrivaVia.FolderTree();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridCase)).BeginInit();
             this.SuspendLayout();

@@ -162,7 +162,7 @@ namespace BELTEZO.BrivaVia
 			this.OKbutton = new System.Windows.Forms.Button();
 			this.Cancelbutton = new System.Windows.Forms.Button();
 			this.groupBox2 = new System.Windows.Forms.GroupBox();
-			this.dataGridDoc = new System.Windows.Forms.DataGrid();
+			this.dataGridDoc = new FocusableDataGrid();
 			this.btSearch = new System.Windows.Forms.Button();
 			this.lblDno = new System.Windows.Forms.Label();
 			this.lblRegAfter = new System.Windows.Forms.Label();

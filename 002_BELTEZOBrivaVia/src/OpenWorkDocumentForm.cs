@@ -158,8 +158,8 @@ private void InitializeComponent()
 	this.txtSearchDoc = new System.Windows.Forms.TextBox();
 	this.btSearchCase = new System.Windows.Forms.Button();
 	this.btSearchDoc = new System.Windows.Forms.Button();
-	this.dataGridCase = new System.Windows.Forms.DataGrid();
-	this.dataGridDoc = new System.Windows.Forms.DataGrid();
+	this.dataGridCase = new FocusableDataGrid();
+	this.dataGridDoc = new FocusableDataGrid();
 	this.treeFolder = new FolderTree();
 	((System.ComponentModel.ISupportInitialize)(this.dataGridCase)).BeginInit();
 	((System.ComponentModel.ISupportInitialize)(this.dataGridDoc)).BeginInit();

@@ -218,7 +218,7 @@ namespace BELTEZO.BrivaVia
 			this.label1 = new System.Windows.Forms.Label();
 			this.btSearch = new System.Windows.Forms.Button();
 			this.grpCases = new System.Windows.Forms.GroupBox();
-			this.dataGridCase = new System.Windows.Forms.DataGrid();
+			this.dataGridCase = new FocusableDataGrid();
 			this.txtFolderName = new System.Windows.Forms.TextBox();
 			this.label6 = new System.Windows.Forms.Label();
 			this.grpCases.SuspendLayout();

@@ -615,7 +615,7 @@ namespace BELTEZO.BrivaVia
 			this.txtName = new System.Windows.Forms.TextBox();
 			this.groupBox1 = new System.Windows.Forms.GroupBox();
 			this.txtCity = new System.Windows.Forms.TextBox();
-			this.dataGridReps = new System.Windows.Forms.DataGrid();
+			this.dataGridReps = new FocusableDataGrid();
 			this.btSearch = new System.Windows.Forms.Button();
 			this.txtOrganization = new System.Windows.Forms.TextBox();
 			this.lbBoard = new System.Windows.Forms.Label();

@@ -177,8 +177,10 @@ namespace Enterprise.Tests.Common
 			Find<Control>(form, name).Text = text;
 		}
 
+		// A click on a button, which takes the focus first as the user's click does.
 		public static void Press(Form form, string name)
 		{
+			Find<Button>(form, name).Focus();
 			Find<Button>(form, name).PerformClick();
 		}
 
