@@ -184,11 +184,13 @@ namespace Enterprise.Tests.Common
 			Find<Button>(form, name).PerformClick();
 		}
 
-		// A click on a row of a grid, as the user makes it.
+		// A click on a row of a grid (row -1: into a grid without rows), as the user makes it.
 		public static void ClickRow(Form form, string grid, int row)
 		{
 			DataGrid g = Find<DataGrid>(form, grid);
-			g.CurrentRowIndex = row;
+			g.Focus();
+			if (row >= 0)
+				g.CurrentRowIndex = row;
 			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(g, new object[] { EventArgs.Empty });
 		}
 

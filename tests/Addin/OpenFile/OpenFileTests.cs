@@ -85,13 +85,13 @@ namespace Enterprise.Tests.Addin.OpenFile
 					Assert.Equal("Anna Andersson", AddinHost.Find<TextBox>(f, "txtOfficial").Text);
 					// Clicks into the list while it has no data, before a search and after one without hits;
 					// the next search takes the focus from it.
-					AddinHost.Find<DataGrid>(f, "dataGridDoc").Focus();
+					AddinHost.ClickRow(f, "dataGridDoc", -1);
 					Assert.Equal(new[] { "budget.csv", "planbeskrivning.doc", "yttrande.txt" }, Search(f, "txtSearchCase", ""));
 					Assert.Equal(new[] { "budget.csv", "forfragan.txt", "planbeskrivning.doc", "yttrande.txt" }, Search(f, "chkDiscarded", true));
 					Assert.Equal(new[] { "forfragan.txt" }, Search(f, "txtDno", "2023/"));
 					Assert.Equal(new[] { "budget.csv" }, Search(f, "txtDno", "", "dateRegAfter", new DateTime(2024, 2, 1)));
 					Assert.Equal(new string[0], Search(f, "dateRegBefore", new DateTime(2024, 3, 1)));
-					AddinHost.Find<DataGrid>(f, "dataGridDoc").Focus();
+					AddinHost.ClickRow(f, "dataGridDoc", -1);
 					Assert.Equal(new[] { "budget.csv" }, Search(f, "dateRegBefore", new DateTime(2024, 3, 2)));
 					Assert.Equal(new[] { "planbeskrivning.doc", "yttrande.txt" }, Search(f, "dateRegAfter", new DateTime(2000, 1, 1), "dateRegBefore", DateTime.Today, "txtCounterpart", "karin"));
 					Assert.Equal(new[] { "budget.csv", "forfragan.txt" }, Search(f, "txtCounterpart", "", "txtCounterpartemail", "lars.lind@"));

@@ -51,9 +51,11 @@ namespace Enterprise.Tests.Addin.WorkDocument
 			{
 				host.Next<OpenWorkDocumentForm>(f =>
 				{
-					// After a search without hits, an empty one lists every case again.
+					// After a search without hits (and a click into the list without rows), an empty one
+					// lists every case again.
 					AddinHost.Set(f, "txtSearchCase", "Storgatan");
 					AddinHost.Press(f, "btSearchCase");
+					AddinHost.ClickRow(f, "dataGridCase", -1);
 					AddinHost.Set(f, "txtSearchCase", "");
 					AddinHost.Press(f, "btSearchCase");
 					Assert.Equal(4, AddinHost.Find<DataGrid>(f, "dataGridCase").VisibleRowCount);
