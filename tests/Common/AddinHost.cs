@@ -180,8 +180,9 @@ namespace Enterprise.Tests.Common
 		// A click on a button, which takes the focus first as the user's click does.
 		public static void Press(Form form, string name)
 		{
-			Find<Button>(form, name).Focus();
-			Find<Button>(form, name).PerformClick();
+			Button button = Find<Button>(form, name);
+			button.Focus();
+			button.PerformClick();
 		}
 
 		// A click on a row of a grid (row -1: into a grid without rows), as the user makes it.
