@@ -425,8 +425,10 @@ private void FillCaseSelectionList()
 		// row.
 		dv.RowFilter = "(dno LIKE '*" + searchText + "*' OR subject LIKE '*" + searchText + "*')"; ;
 		// Bound anew: Mono's DataGrid keeps no rows after the filter left the same view empty.
+		// A view without rows stays unbound there, as Mono would give its row 0 as current.
 		this.dataGridCase.DataSource = null;
-		this.dataGridCase.DataSource = dv;
+		if (dv.Count > 0 || Environment.OSVersion.Platform != PlatformID.Unix)
+			this.dataGridCase.DataSource = dv;
 			
 		// Mono's DataGrid has no child list "result" for a DataView source and throws here.
 		if (dv.Count > 0 && Environment.OSVersion.Platform != PlatformID.Unix)

@@ -51,11 +51,12 @@ namespace Enterprise.Tests.Addin.WorkDocument
 			{
 				host.Next<OpenWorkDocumentForm>(f =>
 				{
-					// After a search without hits (and a click into the list without rows), an empty one
-					// lists every case again.
+					// After a search without hits (a click into the list without rows and a document
+					// search then do nothing), an empty one lists every case again.
 					AddinHost.Set(f, "txtSearchCase", "Storgatan");
 					AddinHost.Press(f, "btSearchCase");
 					AddinHost.ClickRow(f, "dataGridCase", -1);
+					AddinHost.Press(f, "btSearchDoc");
 					AddinHost.Set(f, "txtSearchCase", "");
 					AddinHost.Press(f, "btSearchCase");
 					Assert.Equal(4, AddinHost.Find<DataGrid>(f, "dataGridCase").VisibleRowCount);
