@@ -138,7 +138,16 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 					if(bDeleteLocal && local_file.Length > 0 && Directory.Exists(Path.GetDirectoryName(local_file)))
 					{
 						File.SetAttributes(local_file, FileAttributes.Normal);
-						Directory.Delete(Path.GetDirectoryName(local_file), true);
+						// A file that lies in the temp folder itself goes alone, not the temp folder
+						// with the other programs' files.
+						if(string.Compare(Path.GetFullPath(Path.GetDirectoryName(local_file)).TrimEnd(Path.DirectorySeparatorChar), Path.GetFullPath(Path.GetTempPath()).TrimEnd(Path.DirectorySeparatorChar), true) == 0)
+						{
+							File.Delete(local_file);
+						}
+						else
+						{
+							Directory.Delete(Path.GetDirectoryName(local_file), true);
+						}
 					}
 				}
 				catch(Exception e){
@@ -758,7 +767,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 							string copyfile = Path.GetTempPath() + "\\" + tempSave;
 							File.Copy(local_file, copyfile);
 
-							FileStream fs;
+							FileStream fs = null;
 							try
 							{
 								fs = File.OpenRead(copyfile);
@@ -785,8 +794,8 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 										}
 										WorkspaceServerService.UploadFileEnd(doc_ver);
 									}
-									fs.Close();
 								}
+								fs.Close();
 								File.SetAttributes(copyfile, FileAttributes.Normal);
 								File.Delete(copyfile);
 								
@@ -796,6 +805,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 							}
 							catch (Exception e)
 							{
+								if(fs != null) fs.Close();
 								ShowError("create_document: " + e.Message + "\r\n");
 							}
 							statusText.Update();
@@ -845,7 +855,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 					string copyfile = Path.GetTempPath() + "\\" + tempSave;
 					File.Copy(local_file, copyfile);
 
-					FileStream fs;
+					FileStream fs = null;
 					try
 					{
 						dlg.Show();
@@ -874,8 +884,8 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 								}
 								WorkspaceServerService.UploadFileEnd(doc_ver);
 							}
-							fs.Close();
 						}
+						fs.Close();
 						File.Delete(copyfile);
 						
 						DateTime end = System.DateTime.Now;
@@ -888,6 +898,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 					}
 					finally
 					{
+						if(fs != null) fs.Close();
 						dlg.Close();
 						dlg.Dispose();
 					}
@@ -936,7 +947,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 					string copyfile = Path.GetTempPath() + "\\" + tempSave;
 					File.Copy(local_file, copyfile);
 
-					FileStream fs;
+					FileStream fs = null;
 					try
 					{
 						dlg.Show();
@@ -965,8 +976,8 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 								}
 								WorkspaceServerService.UploadFileEnd(doc_ver);
 							}
-							fs.Close();
 						}
+						fs.Close();
 						//Update registration
 						WorkspaceServerService.RegisterDocumentOnOldCase(case_ref, newdoc_ref);
 						File.Delete(copyfile);
@@ -981,6 +992,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 					}
 					finally
 					{
+						if(fs != null) fs.Close();
 						dlg.Close();
 						dlg.Dispose();
 					}
@@ -1000,6 +1012,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 			DateTime start = System.DateTime.Now;
 			TimeSpan duration;
 			ProgressCounter dlg = new ProgressCounter();
+			FileStream fs = null;
 			try
 			{
 				//Decode filename
@@ -1067,7 +1080,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 
 				//Open file
 				long filesize = WorkspaceServerService.GetWorkdocumentSize(doc_ref);
-				FileStream fs = File.OpenWrite(local_file);
+				fs = File.OpenWrite(local_file);
 				// The cast to int limits the progress bar to files under about 2 GB.
 				dlg.progressBar.Maximum = (int)filesize;
 
@@ -1184,6 +1197,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 			finally
 			{
 				//CLEANUP
+				if(fs != null) fs.Close();
 				if(dlg != null)
 				{
 					dlg.Close();
@@ -1266,6 +1280,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 
 		private void copy_workdoc(int wdref, string path, ProgressCounter pgc)
 		{
+			FileStream fs = null;
 			try
 			{
 				try{
@@ -1281,7 +1296,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 				pgc.progressBar.Value = 0;
 				pgc.progressBar.Maximum = (int)filesize;
 
-				FileStream fs = File.OpenWrite(path);
+				fs = File.OpenWrite(path);
 				
 				//Start download
 				WorkspaceServerService.DownloadWorkdocumentBegin(wdref);
@@ -1317,6 +1332,10 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 			{
 				ShowError("copy_workdocument: " + e.Message + "\r\n");
 			}
+			finally
+			{
+				if(fs != null) fs.Close();
+			}
 		}
 
 		private void get_document()
@@ -1324,6 +1343,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 			DateTime start = System.DateTime.Now;
 			TimeSpan duration;
 			ProgressCounter dlg = new ProgressCounter();
+			FileStream fs = null;
 			try
 			{
 				dlg.Show();
@@ -1353,7 +1373,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 
 				//Open file
 				long filesize = WorkspaceServerService.GetFileSize(doc_ref);
-				FileStream fs = File.OpenWrite(local_file);
+				fs = File.OpenWrite(local_file);
 				dlg.progressBar.Maximum = (int)filesize;
 
 				//Start download
@@ -1410,6 +1430,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 				quittimer.Enabled = true;
 
 				//CLEANUP
+				if(fs != null) fs.Close();
 				if(dlg != null)
 				{
 					dlg.Close();
@@ -1426,6 +1447,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 			DateTime start = System.DateTime.Now;
 			TimeSpan duration;
 			ProgressCounter dlg = new ProgressCounter();
+			FileStream fs = null;
 			
 			try
 			{
@@ -1447,7 +1469,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 
 				//Open file
 				long filesize = WorkspaceServerService.GetWorkdocumentSize(doc_ref);
-				FileStream fs = File.OpenWrite(local_file);
+				fs = File.OpenWrite(local_file);
 				dlg.progressBar.Maximum = (int)filesize;
 
 				//Start download
@@ -1515,6 +1537,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 			finally
 			{
 				//CLEANUP
+				if(fs != null) fs.Close();
 				dlg.Close();
 				dlg.Dispose();
 				

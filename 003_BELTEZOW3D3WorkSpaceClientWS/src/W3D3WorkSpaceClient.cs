@@ -73,7 +73,7 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 			InitializeComponent();
 			
 			//Get current server from registry
-			Microsoft.Win32.RegistryKey DiaryKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("software\\digital diary\\BrivaVia");
+			Microsoft.Win32.RegistryKey DiaryKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("software\\digital diary\\W3D3WorkSpaceClient");
 			if (DiaryKey != null)
 			{
 				string url = DiaryKey.GetValue("AddinCurrentUrl","").ToString();
@@ -339,6 +339,10 @@ namespace BELTEZO.W3D3WorkSpaceClientWS
 					{
 						using (StWaitCursor wait = new StWaitCursor())
 						{
+							if(DiaryList != null)
+							{
+								DiaryList.Dispose();
+							}
 							DiaryList = new BELTEZO.BrivaVia.W3D3RegStartForm.RegStartForm();	
 							DiaryList.PreAuthenticate = true;
 							DiaryList.Url= server + "/Webservices/VELLELIX_Registrator/RegStartForm.asmx";

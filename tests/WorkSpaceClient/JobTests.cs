@@ -60,8 +60,9 @@ namespace Enterprise.Tests.WorkSpaceClient
 			return ws;
 		}
 
-		// The password as the program stores it, then the program with the command line.
-		private Process ClientIn(string home, string user, string password, params string[] args)
+		// The password as the program stores it, then the program with the command line (with a
+		// home and a temp folder of its own, when given).
+		private Process ClientIn(string home, string tmp, string user, string password, params string[] args)
 		{
 			RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\Digital Diary\W3D3WorkSpaceClient\" + server.Url + "\\" + sys + "\\" + user);
 			key.SetValue("psw", EncDec.Encrypt(password, "ENCRYPTION_KEY_PLACEHOLDER"));
@@ -75,12 +76,14 @@ namespace Enterprise.Tests.WorkSpaceClient
 			psi.EnvironmentVariables["XDG_DATA_HOME"] = work;
 			if (home != null)
 				psi.EnvironmentVariables["HOME"] = home;
+			if (tmp != null)
+				psi.EnvironmentVariables["TMPDIR"] = tmp;
 			return Process.Start(psi);
 		}
 
 		private Process Client(string user, string password, params string[] args)
 		{
-			return ClientIn(null, user, password, args);
+			return ClientIn(null, null, user, password, args);
 		}
 
 		private static bool Ends(Process p, int seconds)
@@ -194,6 +197,17 @@ namespace Enterprise.Tests.WorkSpaceClient
 		}
 
 		[Fact]
+		public void CreateDocument_FromTheTempFolderItself_RemovesOnlyThatFile()
+		{
+			string tmp = Path.GetDirectoryName(LocalFile("tmp", "annat.txt", "Annat program.\n"));
+			string path = LocalFile("tmp", "Skrivelse tmp.txt", "Skrivelse ur temp.\n");
+			Assert.True(Ends(ClientIn(null, tmp, "anna", "anna123", "create_document", sys, server.Url, "anna", "0", "1", path), 60));
+			Assert.Equal("Skrivelse ur temp.\n", StoredFile(Session("anna", "anna123"), "Skrivelse tmp.txt"));
+			Assert.False(File.Exists(path));
+			Assert.Equal("Annat program.\n", File.ReadAllText(Path.Combine(tmp, "annat.txt")));
+		}
+
+		[Fact]
 		public void W6_CreateCasedocument_StoresTheFileOnTheCase()
 		{
 			string path = LocalFile("w6", "Yttrande w6.txt", "Yttrande i ärendet.\n");
@@ -207,7 +221,7 @@ namespace Enterprise.Tests.WorkSpaceClient
 			// A home of its own: no stored server list or password, so the dialog asks for both.
 			string home = Path.Combine(work, "home");
 			Directory.CreateDirectory(home);
-			Process p = ClientIn(home, "anna", "anna123", LocalFile("w7", "w7-a.txt", "Första filen.\n"), LocalFile("w7", "w7-b.txt", "Andra filen.\n"));
+			Process p = ClientIn(home, null, "anna", "anna123", LocalFile("w7", "w7-a.txt", "Första filen.\n"), LocalFile("w7", "w7-b.txt", "Andra filen.\n"));
 			// xdotool plays the user: server address, login, then the name box under the series grid.
 			string form = Window("Spara som ny handling i W3D3 ");
 			Assert.NotNull(form);
