@@ -401,9 +401,9 @@ namespace BELTEZO.BrivaVia
                 else
                 {
                     string fullpath = this.CreateTmpFileName(app.ActiveWorkbook.FullName, ".xls");
-                    // The temp copy is written in the xlExcel7 format with the .xls extension
+                    // The temp copy is written in the workbook format of the .xls extension
                     // chosen above.
-                    app.ActiveWorkbook.SaveAs(fullpath, Microsoft.Office.Interop.Excel.XlFileFormat.xlExcel7, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                    app.ActiveWorkbook.SaveAs(fullpath, Microsoft.Office.Interop.Excel.XlFileFormat.xlWorkbookNormal, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                     TmpDocs.Add(fullpath);
                     return fullpath;
                 }
@@ -611,6 +611,8 @@ namespace BELTEZO.BrivaVia
                                                 direction = mailUtility.GetMailInfo(mlItem, ref extaddr, ref extname);
                                             else
                                             {
+                                                // The direction from Outlook is still this mail's own.
+                                                direction = mailUtility.GetMailInfo(mlItem, ref extaddr, ref extname);
                                                 extaddr = dlg.GetAddress();
                                                 extname = dlg.GetName();
                                             }
@@ -682,9 +684,8 @@ namespace BELTEZO.BrivaVia
                                                     else
                                                     {
                                                         fileToUpload = tmpDir + "\\Meddelande.txt";
-                                                        StreamWriter bodysw = new StreamWriter(fileToUpload, false, System.Text.Encoding.Default);
-                                                        bodysw.Write(mlItem.Body.ToCharArray());
-                                                        bodysw.Close();
+                                                        using (StreamWriter bodysw = new StreamWriter(fileToUpload, false, System.Text.Encoding.Default))
+                                                            bodysw.Write(mlItem.Body);
                                                     }
 
                                                     fileUploadForm.Upload(fileToUpload, docref);
@@ -698,9 +699,8 @@ namespace BELTEZO.BrivaVia
                                                     if (mailheader.Length > 0)
                                                     {
                                                         fileToUpload = tmpDir + "\\Meddelandehuvud.txt";
-                                                        StreamWriter headersw = new StreamWriter(fileToUpload, false, System.Text.Encoding.Default);
-                                                        headersw.Write(mailheader);
-                                                        headersw.Close();
+                                                        using (StreamWriter headersw = new StreamWriter(fileToUpload, false, System.Text.Encoding.Default))
+                                                            headersw.Write(mailheader);
                                                         fileUploadForm.Upload(fileToUpload, docref);
 
                                                     }
@@ -720,8 +720,9 @@ namespace BELTEZO.BrivaVia
                                                             mlItem.Attachments[j].SaveAsFile(fileToUpload);
                                                             fileUploadForm.Upload(fileToUpload, docref);
                                                         }
-                                                        catch
+                                                        catch (Exception ex)
                                                         {
+                                                            MessageBox.Show(ex.Message);
                                                         }
                                                     }
                                                 }
@@ -820,6 +821,8 @@ namespace BELTEZO.BrivaVia
                         {
                             if (mlItem.Subject != null)
                                 subject = mlItem.Subject;
+                            else
+                                subject = "";
 
                             SaveMailAsWorkdocForm dlg = new SaveMailAsWorkdocForm(mlItem, subject);
                             if (dlg.ShowDialog() == DialogResult.OK)
@@ -867,9 +870,8 @@ namespace BELTEZO.BrivaVia
                                     else
                                     {
                                         fileToSave = tmpDir + "\\Meddelande.txt";
-                                        StreamWriter bodysw = new StreamWriter(fileToSave, false, System.Text.Encoding.Default);
-                                        bodysw.Write(mlItem.Body.ToCharArray());
-                                        bodysw.Close();
+                                        using (StreamWriter bodysw = new StreamWriter(fileToSave, false, System.Text.Encoding.Default))
+                                            bodysw.Write(mlItem.Body);
                                     }
 
                                     int docref = wsworkdoc.CreateNewWorkdocument(diaryref, caseref, newparentref, Path.GetFileName(fileToSave));
@@ -886,17 +888,17 @@ namespace BELTEZO.BrivaVia
                                         if (dlg.SaveAttachment(j))
                                         {
                                             fileToSave = tmpDir + "\\" + Path.GetFileName(mlItem.Attachments[j].FileName);
-                                            // The work document record is created before the
-                                            // attachment is written to disk. If SaveAsFile then
-                                            // throws, the catch leaves that record without an
-                                            // uploaded file.
-                                            int docref = wsworkdoc.CreateNewWorkdocument(diaryref, caseref, newparentref, Path.GetFileName(fileToSave));
+                                            // The attachment is written to disk before its work
+                                            // document record is created, so a failed SaveAsFile
+                                            // leaves no record without a file.
                                             mlItem.Attachments[j].SaveAsFile(fileToSave);
+                                            int docref = wsworkdoc.CreateNewWorkdocument(diaryref, caseref, newparentref, Path.GetFileName(fileToSave));
                                             fileUploadForm.UploadWorkDoc(fileToSave, caseref, docref);
                                         }
                                     }
-                                    catch
+                                    catch (Exception ex)
                                     {
+                                        MessageBox.Show(ex.Message);
                                     }
                                 }
 
@@ -917,11 +919,6 @@ namespace BELTEZO.BrivaVia
                                 }
                             }
                         }
-                    }
-                    else
-                    {
-                        MessageBox.Show("Det gick inte att spara dokumentet. Kontrollera att du har tillräckliga rättigheter på serien.");
-                        break;
                     }
                 }
                 fileUploadForm.Hide();

@@ -445,6 +445,8 @@ private void FillDocGrid()
 {
 	this.dataGridDoc.Visible = true;
 	this.treeFolder.Visible = false;
+	// The hidden tree's selection no longer names the chosen document.
+	this.treeFolder.SelectedNode = null;
 
 	if (this.dbDocs != null)
 	{
@@ -517,6 +519,8 @@ private void FillDocSelectionList()
 	}
 	catch
 	{
+		// The case the tree loaded last is not the grid's, so the grid fetches its own list.
+		this.m_lastcaseref = 0;
 		this.FillDocSelectionGrid();
 	}
 

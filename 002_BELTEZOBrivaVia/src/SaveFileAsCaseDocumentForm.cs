@@ -766,7 +766,7 @@ namespace BELTEZO.BrivaVia
 					" AND dno LIKE '*" + EscapeLikeValue( txtDno.Text ) +
 					"*' AND subject LIKE '*" + EscapeLikeValue( txtSubject.Text ) +
 					"*' AND startdate >= '" + startdate +
-					"' AND startdate <= '" + enddate + "'";
+					"' AND startdate <= '" + enddate + " 23:59'";
 
 				foreach (DataRowView drv in myDataView)
 				{

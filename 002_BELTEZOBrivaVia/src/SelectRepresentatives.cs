@@ -454,6 +454,7 @@ namespace BELTEZO.BrivaVia
 			{
 				try 
 				{
+					dataGridReps.DataSource = null;
 					// Convert DNO to case ref
 					wsDocumentForm doc = new wsDocumentForm (m_url,m_sysid,m_userid,m_password);
 					int caseref = doc.DNOToCaseref(diaryref,txtDno.Text);
@@ -532,12 +533,12 @@ namespace BELTEZO.BrivaVia
 										 "c_email",
 										 "bm.c_role" };
 					wsBoardList boardws = new wsBoardList(m_url,m_sysid,m_userid,m_password);
+					// The grid is cleared before the query, so a zero count or an exception leaves
+					// it empty rather than showing the previous result.
+					dataGridReps.DataSource = null;
 					// The date is passed in short-date form, using the current culture's format.
 					int count = boardws.QueryForRepresentativeList(diaryref,boardref,datePicker.Value.Date.ToShortDateString(),
 						txtName.Text,txtOrganization.Text,txtCity.Text,"");
-					// The grid is cleared before the fetch, so a zero count or an exception leaves
-					// it empty rather than showing the previous result.
-					dataGridReps.DataSource = null;
 					if(count > 0) {
 						DataTable dt = null;
 						// A boardref of 0 selects the list that is not limited to a board's term,

@@ -53,7 +53,11 @@ namespace BELTEZO.BrivaVia
 			{
 				string sSelectedValue = rkey.GetValue("AddinCurrentUrl","").ToString();
 				ArrayList keylist = new ArrayList(rkey.GetSubKeyNames());
-				if( keylist.BinarySearch(sSelectedValue) < 0 && sSelectedValue!="") 
+				// Registry key names ignore case, and the subkeys come in no set order.
+				bool listed = false;
+				foreach(string key in keylist)
+					listed = listed || string.Compare(key, sSelectedValue, true) == 0;
+				if( !listed && sSelectedValue!="") 
 					keylist.Add(sSelectedValue);
 				this.url.DataSource = keylist;
 				int selectedindex = this.url.FindStringExact(sSelectedValue);

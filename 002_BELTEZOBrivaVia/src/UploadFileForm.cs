@@ -46,6 +46,12 @@ namespace BELTEZO.BrivaVia
 
 		private bool InitWorkSpaceServer()
 		{
+			// Another user's instance may have signed in the shared proxy since this one did.
+			if (m_userid.CompareTo(current_userid) != 0)
+			{
+				bInitiated = false;
+				current_userid = m_userid;
+			}
 			try
 			{
 				string proxy_url = m_url + "/Webservices/W3D3WorkSpaceServerWS/W3D3WorkSpaceServer2.asmx";

@@ -30,6 +30,12 @@ namespace BELTEZO.BrivaVia
 
         private bool Init()
         {
+            // Another user's instance may have signed in the shared proxy since this one did.
+            if (userid.CompareTo(current_userid) != 0)
+            {
+                bInitiated = false;
+                current_userid = userid;
+            }
             try
             {
                 string ws_url = url + "/Webservices/W3D3Board/Board.asmx";

@@ -29,6 +29,12 @@ namespace BELTEZO.BrivaVia
  		#region private
 		private bool Init()
 		{
+			// Another user's instance may have signed in the shared proxy since this one did.
+			if (userid.CompareTo(current_userid) != 0)
+			{
+				bInitiated = false;
+				current_userid = userid;
+			}
 			try
 			{
 				string url=this.url + "/Webservices/VELLELIX_Registrator/CaseForm.asmx";

@@ -29,6 +29,11 @@ namespace BELTEZO.BrivaVia {
             current_userid = userid;
         }
         private bool InitDocumentCtrl() {
+            // Another user's instance may have signed in the shared proxy since this one did.
+            if (userid.CompareTo(current_userid) != 0) {
+                bInitiated = false;
+                current_userid = userid;
+            }
             try {
                 string proxy_url = url + "/Webservices/W3D3Core/DocumentCtrl.asmx";
                 UserCredientials uc = new UserCredientials(proxy_url, userid, password);

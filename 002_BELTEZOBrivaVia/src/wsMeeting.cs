@@ -41,6 +41,12 @@ namespace BELTEZO.BrivaVia
 
 		private bool Init()
 		{
+			// Another user's instance may have signed in the shared proxy since this one did.
+			if (userid.CompareTo(current_userid) != 0)
+			{
+				bInitiated = false;
+				current_userid = userid;
+			}
 			try
 			{ 
 				string loc = url + "/Webservices/W3D3Meeting/Meeting.asmx";

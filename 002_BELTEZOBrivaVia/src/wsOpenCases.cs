@@ -31,6 +31,12 @@ namespace BELTEZO.BrivaVia
 
 		private bool Init()
 		{
+			// Another user's instance may have signed in the shared proxy since this one did.
+			if (userid.CompareTo(current_userid) != 0)
+			{
+				bInitiated = false;
+				current_userid = userid;
+			}
 			try 
 			{
                 string theUrl = url + "/Webservices/W3D3System_4/OfficialOpenCasesList.asmx";

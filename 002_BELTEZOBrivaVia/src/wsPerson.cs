@@ -32,6 +32,12 @@ namespace BELTEZO.BrivaVia
 
         private bool InitPerson()
         {
+            // Another user's instance may have signed in the shared proxy since this one did.
+            if (userid.CompareTo(current_userid) != 0)
+            {
+                bPersonInitiated = false;
+                current_userid = userid;
+            }
 
             try
             {

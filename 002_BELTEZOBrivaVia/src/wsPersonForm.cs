@@ -42,6 +42,13 @@ namespace BELTEZO.BrivaVia
 		
 		private bool InitPersonForm()
 		{
+			// Another user's instance may have signed in the shared proxies since this one did.
+			if (userid.CompareTo(current_userid) != 0)
+			{
+				bPersonFormInitiated = false;
+				bFindPersonInitiated = false;
+				current_userid = userid;
+			}
 			try
 			{
 				// Avoid the problem when the webservices starts with another root.
@@ -335,6 +342,13 @@ namespace BELTEZO.BrivaVia
 
 		private bool InitFindPerson()
 		{
+			// Another user's instance may have signed in the shared proxies since this one did.
+			if (userid.CompareTo(current_userid) != 0)
+			{
+				bPersonFormInitiated = false;
+				bFindPersonInitiated = false;
+				current_userid = userid;
+			}
 			try
 			{
 				// Avoid the problem when the webservices starts with another root.

@@ -59,6 +59,19 @@ namespace Enterprise.Tests.Addin
 			}
 		}
 
+		// The wrappers of a service share one session: an instance signs it in again for its own user.
+		[Fact]
+		public void A2_TwoUsers_EachWrapperCallsAsItsOwnUser()
+		{
+			using (new AddinHost())
+			{
+				wsSettings anna = new wsSettings(server.Url, "W3D3-1", "anna", "anna123");
+				Assert.Equal(1, anna.GetDefaultDiary());
+				Assert.Equal(2, new wsSettings(server.Url, "W3D3-1", "bertil", "bertil123").GetDefaultDiary());
+				Assert.Equal(1, anna.GetDefaultDiary());
+			}
+		}
+
 		[Fact]
 		public void A2_WrongPassword_IsRefusedAndNotStored()
 		{

@@ -182,6 +182,8 @@ namespace Enterprise.Tests.Addin.Mail
 			string subject = Mail("1", Me, "Lars Lind <lars.lind@example.org>", "Underlag", "rtf", Attachment);
 			using (AddinHost host = Outlook())
 			{
+				// A selected item that is no mail, such as a meeting request, is passed over.
+				Explorer(host).AddToSelection(new object());
 				Explorer(host, 1);
 				host.Next<CreateWorkDocumentForm>(f => { AddinHost.PickCase(f, "KS 2024/1"); AddinHost.PickNode(f, "Utredning"); AddinHost.Press(f, "OKbutton"); });
 				host.Next<SaveMailAsWorkdocForm>(f => { AddinHost.Find<CheckBox>(f, "chkFolder").Checked = true; AddinHost.Press(f, "OKbutton"); });

@@ -118,6 +118,12 @@ namespace Enterprise.Tests.Addin.MailMerge
 			{
 				Word.Application word = Run(host, f =>
 				{
+					// A case without persons after one with them: the list is emptied.
+					Source(f, "rbSender", "KS 2024/1");
+					AddinHost.Press(f, "btSearch");
+					Source(f, "rbSender", "KS 2024/3");
+					AddinHost.Press(f, "btSearch");
+					Assert.Null(AddinHost.Find<DataGrid>(f, "dataGridReps").DataSource);
 					Source(f, "rbSender", "KS 2099/9");
 					AddinHost.Press(f, "btOK");
 					Assert.Null(AddinHost.Find<DataGrid>(f, "dataGridReps").DataSource);
