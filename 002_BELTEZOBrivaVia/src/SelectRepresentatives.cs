@@ -501,10 +501,6 @@ namespace BELTEZO.BrivaVia
 							dataGridReps.ReadOnly = true;
 						}
 					}
-					else 
-					{
-						dataGridReps.DataSource = null;
-					}
 
 				}
 				catch(Exception ex) 

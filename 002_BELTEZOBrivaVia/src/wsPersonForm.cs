@@ -40,15 +40,22 @@ namespace BELTEZO.BrivaVia
 			current_userid = userid;
 		}
 		
-		private bool InitPersonForm()
+		/// <summary>
+		/// Another user's instance may have signed in the shared proxies since this one did.
+		/// </summary>
+		private void ForgetOtherUsersSession()
 		{
-			// Another user's instance may have signed in the shared proxies since this one did.
 			if (userid.CompareTo(current_userid) != 0)
 			{
 				bPersonFormInitiated = false;
 				bFindPersonInitiated = false;
 				current_userid = userid;
 			}
+		}
+
+		private bool InitPersonForm()
+		{
+			ForgetOtherUsersSession();
 			try
 			{
 				// Avoid the problem when the webservices starts with another root.
@@ -342,13 +349,7 @@ namespace BELTEZO.BrivaVia
 
 		private bool InitFindPerson()
 		{
-			// Another user's instance may have signed in the shared proxies since this one did.
-			if (userid.CompareTo(current_userid) != 0)
-			{
-				bPersonFormInitiated = false;
-				bFindPersonInitiated = false;
-				current_userid = userid;
-			}
+			ForgetOtherUsersSession();
 			try
 			{
 				// Avoid the problem when the webservices starts with another root.
